@@ -13,7 +13,7 @@ namespace org.apache.derby.impl.jdbc
 	/// changes the statement's state.
 	/// </summary>
 	[SourceFile(null)]
-	public sealed class EmbedCallableStatement169 : EmbedCallableStatement
+	public sealed class EmbedCallableStatement169 : EmbedCallableStatement, IDisposable
 	{
 		/// <summary>
 		/// NoInlining keeps this constructor a separate frame, so a stack trace for an exception

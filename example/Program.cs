@@ -1,0 +1,16 @@
+using System;
+
+namespace Example
+{
+	/// <summary>
+	/// Runs each job of the library on made-up input and prints what came back.
+	/// </summary>
+	public static class Program
+	{
+		public static void Main()
+		{
+			Decimals.Run();
+			Statements.Run();
+		}
+	}
+}
