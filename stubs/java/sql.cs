@@ -48,6 +48,7 @@ namespace java.sql
 	public class SQLWarning : System.Exception
 	{
 		private readonly string sqlState;
+		private SQLWarning next;
 
 		public SQLWarning(string reason, string sqlState) : base(reason)
 		{
@@ -57,6 +58,19 @@ namespace java.sql
 		public string getSQLState()
 		{
 			return sqlState;
+		}
+
+		/// <summary>
+		/// Chains the warning after the last one of this chain.
+		/// </summary>
+		public void setNextWarning(SQLWarning w)
+		{
+			SQLWarning last = this;
+			while (last.next != null)
+			{
+				last = last.next;
+			}
+			last.next = w;
 		}
 	}
 
