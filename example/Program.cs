@@ -11,6 +11,7 @@ namespace Example
 		{
 			Decimals.Run();
 			Statements.Run();
+			Compile.Run();
 		}
 	}
 }

@@ -30,5 +30,15 @@ namespace org.apache.derby.iapi.types
 		/// Sets the given holder to SQL NULL and returns it, or returns a new NULL value.
 		/// </summary>
 		public abstract NumberDataValue getNullDecimal(NumberDataValue previous);
+
+		public DataValueDescriptor getDataValue(bool value)
+		{
+			return new SQLBoolean(value);
+		}
+
+		public NumberDataValue getDataValue(int value)
+		{
+			return new SQLInteger(value);
+		}
 	}
 }

@@ -21,6 +21,24 @@ namespace org.apache.derby.iapi.types
 		public abstract string getString();
 
 		/// <summary>
+		/// Any value other than zero is true.
+		/// </summary>
+		public virtual bool getBoolean()
+		{
+			string s = getString();
+			return s != null && decimal.Parse(s, System.Globalization.CultureInfo.InvariantCulture) != 0;
+		}
+
+		/// <summary>
+		/// The whole part of the value.
+		/// </summary>
+		public virtual int getInt()
+		{
+			string s = getString();
+			return s == null ? 0 : (int)decimal.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
 		/// Text that is not a decimal number gives 22018.
 		/// </summary>
 		protected static java.math.BigDecimal parse(string theValue)

@@ -1,0 +1,111 @@
+using System;
+using org.apache.derby.iapi.services.compiler;
+using org.apache.derby.iapi.services.context;
+using org.apache.derby.iapi.sql;
+using org.apache.derby.iapi.sql.compile;
+using org.apache.derby.iapi.util;
+using org.apache.derby.impl.sql.compile;
+using org.apache.derby.impl.sql.conn;
+
+namespace Example
+{
+	/// <summary>
+	/// J3 and J6 to J9: query trees built through the node factory, compiled through the phases,
+	/// and the listing of the code generated for them.
+	/// </summary>
+	public static class Compile
+	{
+		public static void Run()
+		{
+			NodeFactory nf = NewStatement(out ContextManager cm);
+			foreach (string literal in new[] { "TRUE", "false", "maybe" })
+			{
+				SQLBooleanConstantNode node = (SQLBooleanConstantNode)nf.getNode(C_NodeTypes.BOOLEAN_CONSTANT_NODE, literal, cm);
+				ActivationClassBuilder acb = new ActivationClassBuilder();
+				MethodBuilder mb = acb.newMethodBuilder("e0");
+				node.generateExpression(acb, mb);
+				Console.WriteLine("J3 boolean literal " + literal + ": " + (node.getValue().isNull() ? "NULL" : node.getValue().getString()) + " of type " + node.getTypeServices() + "; " + mb.ToString().Replace("\n", ""));
+			}
+
+			nf = NewStatement(out cm);
+			ResultSetNode values = Values(nf, cm);
+			OrderByList orderBy = (OrderByList)nf.getNode(C_NodeTypes.ORDER_BY_LIST, cm);
+			OrderByColumn second = (OrderByColumn)nf.getNode(C_NodeTypes.ORDER_BY_COLUMN, nf.getNode(C_NodeTypes.INT_CONSTANT_NODE, ReuseFactory.getInteger(2), cm), cm);
+			second.setDescending();
+			orderBy.addOrderByColumn(second);
+			orderBy.bindOrderByColumns(values);
+			Show("J6 ORDER BY 2 DESC over VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.ORDER_BY_NODE, values, orderBy, null, cm));
+
+			nf = NewStatement(out cm);
+			values = Values(nf, cm);
+			Show("J7 normalize VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.NORMALIZE_RESULT_SET_NODE, values, values.getResultColumns().copyListAndObjects(), null, java.lang.Boolean.FALSE, cm));
+
+			nf = NewStatement(out cm);
+			values = Values(nf, cm);
+			Show("J8 materialize VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.MATERIALIZE_RESULT_SET_NODE, values, values.getResultColumns(), null, cm));
+
+			nf = NewStatement(out cm);
+			values = Values(nf, cm);
+			Show("J9 scroll-insensitive cursor over VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.SCROLL_INSENSITIVE_RESULT_SET_NODE, values, values.getResultColumns(), null, cm));
+		}
+
+		/// <summary>
+		/// A context manager holding a language connection context and a new compiler context.
+		/// </summary>
+		internal static NodeFactory NewStatement(out ContextManager cm)
+		{
+			cm = new ContextManager();
+			cm.pushContext(new GenericLanguageConnectionContext());
+			CompilerContext cc = new CompilerContextImpl();
+			cm.pushContext(cc);
+			return cc.getNodeFactory();
+		}
+
+		/// <summary>
+		/// A VALUES row of the given constants, bound.
+		/// </summary>
+		internal static ResultSetNode Row(NodeFactory nf, ContextManager cm, params ValueNode[] values)
+		{
+			ResultColumnList rcl = (ResultColumnList)nf.getNode(C_NodeTypes.RESULT_COLUMN_LIST, cm);
+			foreach (ValueNode value in values)
+				rcl.addResultColumn((ResultColumn)nf.getNode(C_NodeTypes.RESULT_COLUMN, null, value, cm));
+			ResultSetNode row = (ResultSetNode)nf.getNode(C_NodeTypes.ROW_RESULT_SET_NODE, rcl, null, cm);
+			row = row.bindNonVTITables(null, null);
+			row.bindExpressions(null);
+			row.bindResultColumns(null);
+			return row;
+		}
+
+		private static ResultSetNode Values(NodeFactory nf, ContextManager cm)
+		{
+			return Row(nf, cm, (ValueNode)nf.getNode(C_NodeTypes.INT_CONSTANT_NODE, ReuseFactory.getInteger(7), cm),
+				(ValueNode)nf.getNode(C_NodeTypes.BOOLEAN_CONSTANT_NODE, "TRUE", cm),
+				(ValueNode)nf.getNode(C_NodeTypes.BOOLEAN_CONSTANT_NODE, "false", cm),
+				(ValueNode)nf.getNode(C_NodeTypes.BOOLEAN_CONSTANT_NODE, "maybe", cm));
+		}
+
+		/// <summary>
+		/// Runs the phases after binding on the tree and prints the execute method generated.
+		/// </summary>
+		internal static void Show(string title, ResultSetNode tree)
+		{
+			tree = tree.preprocess(1, null, null);
+			tree = tree.optimize(null, null, 1.0);
+			tree = tree.modifyAccessPaths();
+			ActivationClassBuilder acb = new ActivationClassBuilder();
+			tree.generate(acb, acb.getExecuteMethod());
+			Console.WriteLine(title + ", " + acb.getExecuteMethod().ToString().Replace("\n", "\n    "));
+			object[] items = acb.getItems();
+			for (int i = 0; i < items.Length; i++)
+				Console.WriteLine("    item " + i + ": " + Describe(items[i]));
+		}
+
+		private static string Describe(object item)
+		{
+			if (item is int[] ordering)
+				return "sort keys " + string.Join(", ", ordering) + " (column positions, negative for DESC)";
+			ResultColumnDescriptor[] columns = (ResultColumnDescriptor[])item;
+			return "result description " + string.Join(", ", Array.ConvertAll(columns, c => c.getType().ToString()));
+		}
+	}
+}

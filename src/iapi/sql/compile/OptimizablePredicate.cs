@@ -1,0 +1,6 @@
+namespace org.apache.derby.iapi.sql.compile
+{
+	public interface OptimizablePredicate
+	{
+	}
+}

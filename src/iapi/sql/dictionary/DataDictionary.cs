@@ -1,0 +1,6 @@
+namespace org.apache.derby.iapi.sql.dictionary
+{
+	public class DataDictionary
+	{
+	}
+}
