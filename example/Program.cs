@@ -12,6 +12,7 @@ namespace Example
 			Decimals.Run();
 			Statements.Run();
 			Compile.Run();
+			SetOperators.Run();
 		}
 	}
 }

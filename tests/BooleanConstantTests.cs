@@ -36,7 +36,7 @@ namespace EmbeddedSql.Tests
 			ConstantNode maybe = (ConstantNode)trees.Bool("maybe");
 			Assert.True(maybe.getValue().isNull());
 			Assert.IsType<SQLBoolean>(maybe.getValue());
-			Assert.True(maybe.getTypeServices().isNullable());
+			Assert.Equal("BOOLEAN", maybe.getTypeServices().ToString());
 			Assert.Equal("pushNull BOOLEAN", Generated(trees, maybe));
 		}
 	}

@@ -14,35 +14,25 @@ namespace EmbeddedSql.Tests
 			return lines[(lines.Length - count)..];
 		}
 
-		private static OrderByList OrderBySecondDesc(CompileTrees t, ResultSetNode target)
-		{
-			OrderByList orderBy = (OrderByList)t.nf.getNode(C_NodeTypes.ORDER_BY_LIST, t.cm);
-			OrderByColumn column = (OrderByColumn)t.nf.getNode(C_NodeTypes.ORDER_BY_COLUMN, t.Int(2), t.cm);
-			column.setDescending();
-			orderBy.addOrderByColumn(column);
-			orderBy.bindOrderByColumns(target);
-			return orderBy;
-		}
-
 		[Fact]
 		public void OrderByGeneratesTheSortOverItsChild()
 		{
 			CompileTrees t = new CompileTrees();
-			ResultSetNode values = t.Row(t.Int(7), t.Bool("TRUE"));
-			ResultSetNode orderBy = (ResultSetNode)t.nf.getNode(C_NodeTypes.ORDER_BY_NODE, values, OrderBySecondDesc(t, values), null, t.cm);
+			ResultSetNode values = CompileTrees.Bind(t.Row(t.Int(7), t.Bool("TRUE")));
+			ResultSetNode orderBy = (ResultSetNode)t.nf.getNode(C_NodeTypes.ORDER_BY_NODE, values, t.OrderBy(values, -2), null, t.cm);
 			string[] lines = t.Generate(orderBy, 3);
-			Assert.Equal("invokeinterface getRowResultSet(6 args) -> org.apache.derby.iapi.sql.execute.NoPutResultSet", lines[^7]);
-			Assert.Equal(new[] { "push boolean false", "push int 0", "push int 0", "push double 3", "push double 3",
-				"invokeinterface getSortResultSet(6 args) -> org.apache.derby.iapi.sql.execute.NoPutResultSet" }, Tail(lines, 6));
+			Assert.Equal(new[] { "invokeinterface getRowResultSet(6 args) -> NoPutResultSet",
+				"push boolean false", "push boolean false", "push int 0", "push int 0", "push double 3", "push double 3",
+				"invokeinterface getSortResultSet(7 args) -> NoPutResultSet" }, Tail(lines, 8));
 		}
 
 		[Fact]
 		public void OrderByGivesItsChildACopyOfTheColumnsAndReadsThemThroughVirtualColumns()
 		{
 			CompileTrees t = new CompileTrees();
-			ResultSetNode values = t.Row(t.Int(7), t.Bool("TRUE"));
+			ResultSetNode values = CompileTrees.Bind(t.Row(t.Int(7), t.Bool("TRUE")));
 			ResultColumnList original = values.getResultColumns();
-			ResultSetNode orderBy = (ResultSetNode)t.nf.getNode(C_NodeTypes.ORDER_BY_NODE, values, OrderBySecondDesc(t, values), null, t.cm);
+			ResultSetNode orderBy = (ResultSetNode)t.nf.getNode(C_NodeTypes.ORDER_BY_NODE, values, t.OrderBy(values, -2), null, t.cm);
 
 			ResultColumnList copy = values.getResultColumns();
 			Assert.Same(original, orderBy.getResultColumns());
@@ -55,7 +45,6 @@ namespace EmbeddedSql.Tests
 				Assert.NotSame(mine, childs);
 				Assert.Same(mine.getTypeServices(), childs.getTypeServices());
 				VirtualColumnNode virtualColumn = Assert.IsType<VirtualColumnNode>(mine.getExpression());
-				Assert.Same(orderBy, virtualColumn.getSourceResultSet());
 				Assert.Same(childs, virtualColumn.getSourceColumn());
 				Assert.IsAssignableFrom<ConstantNode>(childs.getExpression());
 			}
@@ -65,11 +54,11 @@ namespace EmbeddedSql.Tests
 		public void NormalizeGeneratesItsSixArguments()
 		{
 			CompileTrees t = new CompileTrees();
-			ResultSetNode values = t.Row(t.Int(7), t.Bool("maybe"));
+			ResultSetNode values = CompileTrees.Bind(t.Row(t.Int(7), t.Bool("maybe")));
 			ResultSetNode normalize = (ResultSetNode)t.nf.getNode(C_NodeTypes.NORMALIZE_RESULT_SET_NODE, values, values.getResultColumns().copyListAndObjects(), null, java.lang.Boolean.TRUE, t.cm);
 			string[] lines = t.Generate(normalize, 2);
 			Assert.Equal(new[] { "push int 0", "push int 0", "push double 2", "push double 2", "push boolean true",
-				"invokeinterface getNormalizeResultSet(6 args) -> org.apache.derby.iapi.sql.execute.NoPutResultSet" }, Tail(lines, 6));
+				"invokeinterface getNormalizeResultSet(6 args) -> NoPutResultSet" }, Tail(lines, 6));
 			Assert.Contains("getRowResultSet", lines[^7]);
 		}
 
@@ -88,25 +77,25 @@ namespace EmbeddedSql.Tests
 		public void MaterializeGeneratesItsFourArguments()
 		{
 			CompileTrees t = new CompileTrees();
-			ResultSetNode values = t.Row(t.Int(7));
+			ResultSetNode values = CompileTrees.Bind(t.Row(t.Int(7)));
 			ResultSetNode materialize = (ResultSetNode)t.nf.getNode(C_NodeTypes.MATERIALIZE_RESULT_SET_NODE, values, values.getResultColumns(), null, t.cm);
 			string[] lines = t.Generate(materialize, 4);
-			Assert.Equal(new[] { "invokeinterface getRowResultSet(5 args) -> org.apache.derby.iapi.sql.execute.NoPutResultSet",
+			Assert.Equal(new[] { "invokeinterface getRowResultSet(5 args) -> NoPutResultSet",
 				"push int 0", "push double 4", "push double 4",
-				"invokeinterface getMaterializedResultSet(4 args) -> org.apache.derby.iapi.sql.execute.NoPutResultSet" }, Tail(lines, 5));
+				"invokeinterface getMaterializedResultSet(4 args) -> NoPutResultSet" }, Tail(lines, 5));
 		}
 
 		[Fact]
 		public void ScrollInsensitiveGeneratesItsSevenArguments()
 		{
 			CompileTrees t = new CompileTrees();
-			ResultSetNode values = t.Row(t.Int(7), t.Bool("TRUE"), t.Bool("false"));
+			ResultSetNode values = CompileTrees.Bind(t.Row(t.Int(7), t.Bool("TRUE"), t.Bool("false")));
 			ResultSetNode scroll = (ResultSetNode)t.nf.getNode(C_NodeTypes.SCROLL_INSENSITIVE_RESULT_SET_NODE, values, values.getResultColumns(), null, t.cm);
 			string[] lines = t.Generate(scroll);
 			Assert.Equal(new[] { "pushThis", "push int 0", "push int 3", "pushThis",
-				"invokevirtual org.apache.derby.impl.sql.execute.BaseActivation.getScrollable(0 args) -> boolean",
+				"invokevirtual BaseActivation.getScrollable(0 args) -> boolean",
 				"push double 1", "push double 1",
-				"invokeinterface getScrollInsensitiveResultSet(7 args) -> org.apache.derby.iapi.sql.execute.NoPutResultSet" }, Tail(lines, 8));
+				"invokeinterface getScrollInsensitiveResultSet(7 args) -> NoPutResultSet" }, Tail(lines, 8));
 		}
 
 		/// <summary>

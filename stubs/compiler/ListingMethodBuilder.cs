@@ -41,6 +41,11 @@ namespace org.apache.derby.impl.services.compiler
 			lines.Add("push double " + value.ToString("R", CultureInfo.InvariantCulture));
 		}
 
+		public void push(string value)
+		{
+			lines.Add("push String \"" + value + "\"");
+		}
+
 		public void pushNull(string type)
 		{
 			lines.Add("pushNull " + type);
@@ -54,7 +59,12 @@ namespace org.apache.derby.impl.services.compiler
 		public void callMethod(short opcode, string declaringClass, string methodName, string returnType, int numArgs)
 		{
 			string kind = opcode == VMOpcode.INVOKEINTERFACE ? "invokeinterface" : opcode == VMOpcode.INVOKEVIRTUAL ? "invokevirtual" : "opcode " + opcode;
-			lines.Add(kind + " " + (declaringClass == null ? "" : declaringClass + ".") + methodName + "(" + numArgs + " args) -> " + returnType);
+			lines.Add(kind + " " + (declaringClass == null ? "" : simpleName(declaringClass) + ".") + methodName + "(" + numArgs + " args) -> " + simpleName(returnType));
+		}
+
+		private static string simpleName(string className)
+		{
+			return className.Substring(className.LastIndexOf('.') + 1);
 		}
 
 		/// <summary>

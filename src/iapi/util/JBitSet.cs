@@ -12,6 +12,21 @@ namespace org.apache.derby.iapi.util
 			bits = new System.Collections.BitArray(size);
 		}
 
+		private JBitSet(System.Collections.BitArray bits)
+		{
+			this.bits = bits;
+		}
+
+		public object clone()
+		{
+			return new JBitSet(new System.Collections.BitArray(bits));
+		}
+
+		public void or(JBitSet other)
+		{
+			bits.Or(other.bits);
+		}
+
 		public void set(int bitIndex)
 		{
 			bits[bitIndex] = true;

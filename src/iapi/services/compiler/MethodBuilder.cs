@@ -15,6 +15,8 @@ namespace org.apache.derby.iapi.services.compiler
 
 		void push(double value);
 
+		void push(string value);
+
 		/// <summary>
 		/// Pushes a null reference of the given type.
 		/// </summary>

@@ -16,6 +16,13 @@ namespace org.apache.derby.iapi.sql.compile
 		public const int MATERIALIZE_RESULT_SET_NODE = 9;
 		public const int SCROLL_INSENSITIVE_RESULT_SET_NODE = 10;
 		public const int NORMALIZE_RESULT_SET_NODE = 11;
+		public const int DECIMAL_CONSTANT_NODE = 12;
+		public const int PARAMETER_NODE = 13;
+		public const int UNION_NODE = 14;
+		public const int INTERSECT_OR_EXCEPT_NODE = 15;
+		public const int PROJECT_RESTRICT_NODE = 16;
+		public const int PREDICATE_LIST = 17;
+		public const int DISTINCT_NODE = 124;
 		public const int ORDER_BY_NODE = 140;
 	}
 }

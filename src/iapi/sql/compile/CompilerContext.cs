@@ -20,5 +20,7 @@ namespace org.apache.derby.iapi.sql.compile
 		/// Keeps an object for the generated code and returns the number it is found by.
 		/// </summary>
 		int addSavedObject(object obj);
+
+		object[] getSavedObjects();
 	}
 }

@@ -17,5 +17,7 @@ namespace org.apache.derby.iapi.sql.compile
 		object getNode(int nodeType, object arg1, object arg2, object arg3, ContextManager cm);
 
 		object getNode(int nodeType, object arg1, object arg2, object arg3, object arg4, ContextManager cm);
+
+		object getNode(int nodeType, object arg1, object arg2, object arg3, object arg4, object arg5, ContextManager cm);
 	}
 }

@@ -29,5 +29,10 @@ namespace org.apache.derby.impl.sql.compile
 			savedObjects.Add(obj);
 			return savedObjects.Count - 1;
 		}
+
+		public object[] getSavedObjects()
+		{
+			return savedObjects.ToArray();
+		}
 	}
 }

@@ -32,7 +32,7 @@ namespace org.apache.derby.impl.sql.compile
 
 		public long getEstimatedRowCount()
 		{
-			return (long)System.Math.Round(rows);
+			return (long)System.Math.Round(rows, System.MidpointRounding.AwayFromZero);
 		}
 
 		public CostEstimate add(CostEstimate addend, CostEstimate retval)

@@ -174,10 +174,12 @@ namespace org.apache.derby.impl.sql.compile
 
 		/// <summary>
 		/// Keeps (ADD_PLAN), restores (LOAD_PLAN) or drops (REMOVE_PLAN) this table's best access
-		/// path under planKey.
+		/// path under planKey; a table not optimized yet has none.
 		/// </summary>
 		public virtual void updateBestPlanMap(short action, object planKey)
 		{
+			if (bestAccessPath == null)
+				return;
 			if (bestPlanMap == null)
 				bestPlanMap = new Dictionary<object, AccessPath>();
 			if (action == REMOVE_PLAN)
@@ -475,6 +477,18 @@ namespace org.apache.derby.impl.sql.compile
 		public ResultSetNode ensurePredicateList(int numTables)
 		{
 			return this;
+		}
+
+		/// <summary>
+		/// Puts a project-restrict node over this table: it takes this table's columns, read
+		/// through virtual columns from a copy that this table keeps.
+		/// </summary>
+		public object genProjectRestrict()
+		{
+			ResultColumnList prRCList = resultColumns;
+			resultColumns = resultColumns.copyListAndObjects();
+			prRCList.genVirtualColumnNodes(this, resultColumns);
+			return getNodeFactory().getNode(C_NodeTypes.PROJECT_RESTRICT_NODE, this, prRCList, tableProperties, getContextManager());
 		}
 
 		/// <summary>

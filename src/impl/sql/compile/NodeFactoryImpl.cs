@@ -38,6 +38,13 @@ namespace org.apache.derby.impl.sql.compile
 			return node;
 		}
 
+		public object getNode(int nodeType, object arg1, object arg2, object arg3, object arg4, object arg5, ContextManager cm)
+		{
+			QueryTreeNode node = makeNode(nodeType, cm);
+			node.init(arg1, arg2, arg3, arg4, arg5);
+			return node;
+		}
+
 		private static QueryTreeNode makeNode(int nodeType, ContextManager cm)
 		{
 			QueryTreeNode node;
@@ -55,6 +62,13 @@ namespace org.apache.derby.impl.sql.compile
 				case C_NodeTypes.MATERIALIZE_RESULT_SET_NODE: node = new MaterializeResultSetNode(); break;
 				case C_NodeTypes.SCROLL_INSENSITIVE_RESULT_SET_NODE: node = new ScrollInsensitiveResultSetNode(); break;
 				case C_NodeTypes.NORMALIZE_RESULT_SET_NODE: node = new NormalizeResultSetNode(); break;
+				case C_NodeTypes.DECIMAL_CONSTANT_NODE: node = new NumericConstantNode(); break;
+				case C_NodeTypes.PARAMETER_NODE: node = new ParameterNode(); break;
+				case C_NodeTypes.UNION_NODE: node = new UnionNode(); break;
+				case C_NodeTypes.INTERSECT_OR_EXCEPT_NODE: node = new IntersectOrExceptNode(); break;
+				case C_NodeTypes.PROJECT_RESTRICT_NODE: node = new ProjectRestrictNode(); break;
+				case C_NodeTypes.PREDICATE_LIST: node = new PredicateList(); break;
+				case C_NodeTypes.DISTINCT_NODE: node = new DistinctNode(); break;
 				default: throw new System.ArgumentException("no node of type " + nodeType);
 			}
 			node.setContextManager(cm);

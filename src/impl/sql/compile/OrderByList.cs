@@ -43,8 +43,8 @@ namespace org.apache.derby.impl.sql.compile
 
 		/// <summary>
 		/// Generates the sort of child's rows: the factory call takes the child's result set,
-		/// whether duplicates go, the saved item of the sort keys, the result set number, the row
-		/// count and the cost.
+		/// whether duplicates go, whether the rows come sorted, the saved item of the sort keys,
+		/// the result set number, the row count and the cost.
 		/// </summary>
 		public void generate(ActivationClassBuilder acb, MethodBuilder mb, ResultSetNode child)
 		{
@@ -53,11 +53,12 @@ namespace org.apache.derby.impl.sql.compile
 			acb.pushGetResultSetFactoryExpression(mb);
 			child.generate(acb, mb);
 			mb.push(false);
+			mb.push(false);
 			mb.push(acb.addItem(getColumnOrdering()));
 			mb.push(resultSetNumber);
 			mb.push(costEstimate.rowCount());
 			mb.push(costEstimate.getEstimatedCost());
-			mb.callMethod(VMOpcode.INVOKEINTERFACE, null, "getSortResultSet", ClassName.NoPutResultSet, 6);
+			mb.callMethod(VMOpcode.INVOKEINTERFACE, null, "getSortResultSet", ClassName.NoPutResultSet, 7);
 		}
 	}
 }

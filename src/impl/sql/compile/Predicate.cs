@@ -1,6 +1,6 @@
 namespace org.apache.derby.impl.sql.compile
 {
-	public sealed class Predicate : QueryTreeNode
+	public sealed class Predicate : QueryTreeNode, org.apache.derby.iapi.sql.compile.OptimizablePredicate
 	{
 	}
 }

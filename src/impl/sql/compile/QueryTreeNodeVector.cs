@@ -23,5 +23,10 @@ namespace org.apache.derby.impl.sql.compile
 		{
 			v.Add(node);
 		}
+
+		public void removeElementAt(int index)
+		{
+			v.RemoveAt(index);
+		}
 	}
 }

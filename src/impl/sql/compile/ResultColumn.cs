@@ -23,11 +23,6 @@ namespace org.apache.derby.impl.sql.compile
 			this.expression = (ValueNode)expression;
 		}
 
-		public string getName()
-		{
-			return name;
-		}
-
 		public DataTypeDescriptor getType()
 		{
 			return getTypeServices();

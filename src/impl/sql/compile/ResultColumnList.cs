@@ -48,6 +48,20 @@ namespace org.apache.derby.impl.sql.compile
 			}
 		}
 
+		/// <summary>
+		/// True when each column has exactly the type, precision, scale and width of the column
+		/// at its position in otherRCL.
+		/// </summary>
+		public bool isExactTypeAndLengthMatch(ResultColumnList otherRCL)
+		{
+			for (int position = 1; position <= size(); position++)
+			{
+				if (!getResultColumn(position).getTypeServices().isExactTypeAndLengthMatch(otherRCL.getResultColumn(position).getTypeServices()))
+					return false;
+			}
+			return true;
+		}
+
 		public void bindResultColumnsToExpressions()
 		{
 			for (int index = 0; index < size(); index++)

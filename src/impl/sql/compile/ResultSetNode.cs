@@ -19,6 +19,7 @@ namespace org.apache.derby.impl.sql.compile
 		protected internal int resultSetNumber;
 		protected internal CostEstimate costEstimate;
 		protected internal JBitSet referencedTableMap;
+		protected internal OrderByList orderByList;
 
 		public ResultColumnList getResultColumns()
 		{
@@ -33,6 +34,14 @@ namespace org.apache.derby.impl.sql.compile
 		public void setReferencedTableMap(JBitSet map)
 		{
 			referencedTableMap = map;
+		}
+
+		/// <summary>
+		/// Gives this node an ORDER BY list to sort its rows by.
+		/// </summary>
+		public void pushOrderByList(OrderByList orderByList)
+		{
+			this.orderByList = orderByList;
 		}
 
 		public CostEstimate getCostEstimate()
@@ -96,13 +105,34 @@ namespace org.apache.derby.impl.sql.compile
 		/// </summary>
 		protected internal abstract void generate(ActivationClassBuilder acb, MethodBuilder mb);
 
+		/// <summary>
+		/// A parameter here could not be given a type, so none is allowed.
+		/// </summary>
+		public virtual void rejectParameters()
+		{
+			for (int position = 1; position <= resultColumns.size(); position++)
+			{
+				if (resultColumns.getResultColumn(position).getExpression() is ParameterNode)
+					throw org.apache.derby.iapi.error.StandardException.newException("42X34");
+			}
+		}
+
+		/// <summary>
+		/// Gives the parameters of a table constructor the types of the columns of rcl; a node
+		/// that is no table constructor has none to give.
+		/// </summary>
+		internal virtual void setTableConstructorTypes(ResultColumnList rcl)
+		{
+		}
+
 		internal virtual ResultColumnDescriptor[] makeResultDescriptors(ExecutionContext ec)
 		{
 			return resultColumns.makeResultDescriptors();
 		}
 
 		/// <summary>
-		/// Tells a scan that it serves a referential action; the nodes above a scan pass it on.
+		/// Tells a scan that it serves a referential action; a node that scans nothing has nothing
+		/// to keep.
 		/// </summary>
 		public virtual void setRefActionInfo(long fkIndexConglomId, int[] fkColArray, string parentResultSetId, bool dependentScan)
 		{

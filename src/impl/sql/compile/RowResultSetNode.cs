@@ -1,7 +1,9 @@
 using org.apache.derby.iapi.reference;
 using org.apache.derby.iapi.services.classfile;
 using org.apache.derby.iapi.services.compiler;
+using org.apache.derby.iapi.sql.compile;
 using org.apache.derby.iapi.sql.dictionary;
+using org.apache.derby.iapi.util;
 
 namespace org.apache.derby.impl.sql.compile
 {
@@ -18,9 +20,28 @@ namespace org.apache.derby.impl.sql.compile
 			resultColumns = (ResultColumnList)valuesClause;
 		}
 
-		public override void bindExpressions(FromList fromListParam)
+		public override void bindResultColumns(FromList fromListParam)
 		{
 			resultColumns.bindResultColumnsToExpressions();
+		}
+
+		internal override void setTableConstructorTypes(ResultColumnList rcl)
+		{
+			for (int position = 1; position <= resultColumns.size(); position++)
+			{
+				ValueNode expression = resultColumns.getResultColumn(position).getExpression();
+				if (expression is ParameterNode && expression.getTypeServices() == null)
+					expression.setType(rcl.getResultColumn(position).getTypeServices().getNullabilityType(true));
+			}
+		}
+
+		/// <summary>
+		/// A VALUES row uses no table.
+		/// </summary>
+		public override ResultSetNode preprocess(int numTables, GroupByList gbl, FromList fromList)
+		{
+			referencedTableMap = new JBitSet(numTables);
+			return this;
 		}
 
 		public override bool isOneRowResultSet()
@@ -36,6 +57,18 @@ namespace org.apache.derby.impl.sql.compile
 			costEstimate = getNewCostEstimate();
 			costEstimate.setCost(outerRows, outerRows, 1);
 			return this;
+		}
+
+		/// <summary>
+		/// An ORDER BY list given to the row becomes a sort over it.
+		/// </summary>
+		public override ResultSetNode modifyAccessPaths()
+		{
+			if (orderByList == null)
+				return this;
+			OrderByList sortKeys = orderByList;
+			orderByList = null;
+			return (ResultSetNode)getNodeFactory().getNode(C_NodeTypes.ORDER_BY_NODE, this, sortKeys, null, getContextManager());
 		}
 
 		/// <summary>

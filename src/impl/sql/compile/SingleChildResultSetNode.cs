@@ -29,6 +29,7 @@ namespace org.apache.derby.impl.sql.compile
 		public override ResultSetNode preprocess(int numTables, GroupByList gbl, FromList fromList)
 		{
 			childResult = childResult.preprocess(numTables, gbl, fromList);
+			referencedTableMap = childResult.referencedTableMap;
 			return this;
 		}
 

@@ -25,11 +25,6 @@ namespace org.apache.derby.impl.sql.compile
 			setType(this.sourceColumn.getTypeServices());
 		}
 
-		public ResultSetNode getSourceResultSet()
-		{
-			return sourceResultSet;
-		}
-
 		public ResultColumn getSourceColumn()
 		{
 			return sourceColumn;

@@ -1,0 +1,6 @@
+namespace org.apache.derby.impl.sql.compile
+{
+	public abstract class DMLStatementNode : QueryTreeNode
+	{
+	}
+}
