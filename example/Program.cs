@@ -12,6 +12,8 @@ namespace Example
 			Decimals.Run();
 			Statements.Run();
 			Cursor.Run();
+			Compile.Run();
+			SetOperators.Run();
 		}
 	}
 }

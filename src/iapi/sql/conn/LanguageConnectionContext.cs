@@ -4,10 +4,17 @@ namespace org.apache.derby.iapi.sql.conn
 	using CursorActivation = org.apache.derby.iapi.sql.execute.CursorActivation;
 
 	/// <summary>
-	/// The state of a connection that statements run in.
+	/// The context of one connection's SQL work.
 	/// </summary>
-	public interface LanguageConnectionContext
+	public interface LanguageConnectionContext : org.apache.derby.iapi.services.context.Context
 	{
+		public const string CONTEXT_ID = "LanguageConnectionContext";
+
+		/// <summary>
+		/// The module that makes the SQL values, booted before it is handed out.
+		/// </summary>
+		org.apache.derby.iapi.types.DataValueFactoryImpl getDataValueFactory();
+
 		/// <summary>
 		/// Keeps the activation, so that its cursor can be found by name.
 		/// </summary>
