@@ -1,6 +1,7 @@
 using org.apache.derby.iapi.error;
 using org.apache.derby.iapi.services.info;
 using org.apache.derby.iapi.types;
+using org.apache.derby.impl.sql.conn;
 using Xunit;
 
 namespace EmbeddedSql.Tests
@@ -34,16 +35,17 @@ namespace EmbeddedSql.Tests
 		}
 
 		[Fact]
-		public void SmallDeviceFactoryIsChosenOnlyWhenTheRuntimeFlagIsSet()
+		public void ConnectionBootsTheSmallDeviceFactoryOnlyWhenTheRuntimeFlagIsSet()
 		{
-			CDCDataValueFactory factory = new CDCDataValueFactory();
 			bool saved = JVMInfo.jj;
 			try
 			{
 				JVMInfo.jj = true;
-				Assert.True(factory.canSupport(null));
+				Assert.IsType<CDCDataValueFactory>(new GenericLanguageConnectionContext().getDataValueFactory());
 				JVMInfo.jj = false;
-				Assert.False(factory.canSupport(new java.util.Properties()));
+				NumberDataType.MAXLONG_PLUS_ONE = null;
+				Assert.IsType<J2SEDataValueFactory>(new GenericLanguageConnectionContext().getDataValueFactory());
+				Assert.Equal(SQLDecimal.MAXLONG_PLUS_ONE, NumberDataType.MAXLONG_PLUS_ONE);
 			}
 			finally
 			{
