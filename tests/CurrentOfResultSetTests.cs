@@ -163,6 +163,21 @@ namespace EmbeddedSql.Tests
 			overBase.open();
 			Assert.Equal("10", Text(overBase.getNextRow(), 2));
 			Assert.False(forUpdate.compareToLastKey);
+
+			TableScanResultSet narrow = Scan(new BaseActivation(lcc), new[] { 2 });
+			OpenCursor("C4", narrow, narrow);
+			narrow.getNextRow();
+			CurrentOfResultSet reused = new CurrentOfResultSet("C4", act, 1, "UPDATE T SET C = ? WHERE CURRENT OF C4");
+			reused.open();
+			Assert.Equal("10", Text(reused.getNextRow(), 2));
+			reused.close();
+			narrow.close();
+			TableScanResultSet wide = Scan(new BaseActivation(lcc), new[] { 3, -1 });
+			OpenCursor("C4", wide, wide);
+			wide.getNextRow();
+			reused.open();
+			sparse = reused.getNextRow();
+			Assert.Equal(new[] { "1", null, "100" }, new[] { Text(sparse, 1), Text(sparse, 2), Text(sparse, 3) });
 		}
 	}
 }

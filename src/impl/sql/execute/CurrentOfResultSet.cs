@@ -42,7 +42,8 @@ namespace org.apache.derby.impl.sql.execute{using System;
 		/// </summary>
 		private CursorResultSet target;
 		/// <summary>
-		/// Built on first use and then reused, so every sparse row returned is the same object.
+		/// Built on first use and then reused while the same cursor is held, so every sparse row
+		/// returned for it is the same object.
 		/// </summary>
 		private ExecRow sparseRow;
 
@@ -67,10 +68,11 @@ namespace org.apache.derby.impl.sql.execute{using System;
 			// we have to refresh it from the store.
 			if ((cursor != null) && (cursor.isClosed()))
 			{
-                // Both are dropped together, so target never belongs to a different cursor than
-                // the one held in cursor.
+                // Dropped together, so neither target nor the sparse row built for its index
+                // outlives the cursor held in cursor.
                 cursor = null;
 				target = null;
+				sparseRow = null;
 			}
 
 			if (cursor == null)
@@ -117,9 +119,9 @@ namespace org.apache.derby.impl.sql.execute{using System;
         [MethodImpl(MethodImplOptions.NoInlining)]
         private ExecRow getSparseRow(ExecRow candidate, int[] indexCols)
 		{
-            // The row is sized only on the first call. Later calls reuse it without checking its
-            // size against indexCols again. An empty indexCols still gives a one-column row,
-            // because highestBaseColumn starts at 1.
+            // The row is sized only on the first call for the cursor held. Later calls reuse it
+            // without checking its size against indexCols again. An empty indexCols still gives a
+            // one-column row, because highestBaseColumn starts at 1.
             if (sparseRow == null)
             {
                 // we have to calculate the size of the sparse row.
