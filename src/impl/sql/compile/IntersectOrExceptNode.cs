@@ -555,37 +555,37 @@ namespace org.apache.derby.impl.sql.compile
 		public void generate(object __acb, org.apache.derby.iapi.services.compiler.MethodBuilder __mb) {generate((ActivationClassBuilder) __acb, __mb);}
 		/// <summary>
 		/// Every member from here to the end only forwards to the base class with the same
-		/// arguments. Each public stub and the short-named member after it call the same base
+		/// arguments. Each public stub and the base-prefixed member after it call the same base
 		/// member.
 		/// </summary>
 		[HideFromReflection, NameSig("<accessstub>1|init", "(Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;)V")]
 		public void init(object p0, object p1, object p2, object p3) {base.init(p0, p1, p2, p3);}
 		[HideFromJava]
-		protected internal void brr(object p0, object p1, object p2, object p3) {base.init(p0, p1, p2, p3);}
+		protected internal void baseInit(object p0, object p1, object p2, object p3) {base.init(p0, p1, p2, p3);}
 		[HideFromReflection, NameSig("<accessstub>2|modifyAccessPath", "(Lorg.apache.derby.iapi.util.JBitSet;Lorg.apache.derby.impl.sql.compile.PredicateList;)Lorg.apache.derby.iapi.sql.compile.Optimizable;")]
 		public Optimizable modifyAccessPath(JBitSet p0, PredicateList p1) {return base.modifyAccessPath(p0, p1);}
 		[HideFromJava]
-		protected internal Optimizable brs(JBitSet p0, PredicateList p1) {return base.modifyAccessPath(p0, p1);}
+		protected internal Optimizable baseModifyAccessPath(JBitSet p0, PredicateList p1) {return base.modifyAccessPath(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>3|pushOptPredicate", "(Lorg.apache.derby.iapi.sql.compile.OptimizablePredicate;)Z")]
 		public bool pushOptPredicate(OptimizablePredicate p0) {return base.pushOptPredicate(p0);}
 		[HideFromJava]
-		protected internal bool brt(OptimizablePredicate p0) {return base.pushOptPredicate(p0);}
+		protected internal bool basePushOptPredicate(OptimizablePredicate p0) {return base.pushOptPredicate(p0);}
 		[HideFromReflection, NameSig("<accessstub>4|pullOptPredicates", "(Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;)V")]
 		public void pullOptPredicates(OptimizablePredicateList p0) {base.pullOptPredicates(p0);}
 		[HideFromJava]
-		protected internal void bru(OptimizablePredicateList p0) {base.pullOptPredicates(p0);}
+		protected internal void basePullOptPredicates(OptimizablePredicateList p0) {base.pullOptPredicates(p0);}
 		[HideFromReflection, NameSig("<accessstub>5|hasUnPushedPredicates", "()Z")]
 		protected internal bool hasUnPushedPredicates() {return base.hasUnPushedPredicates();}
 		[HideFromJava]
-		protected internal bool brv() {return base.hasUnPushedPredicates();}
+		protected internal bool baseHasUnPushedPredicates() {return base.hasUnPushedPredicates();}
 		[HideFromReflection, NameSig("<accessstub>6|toString", "()Ljava.lang.String;")]
 		public string toString() {return base.toString();}
 		[HideFromJava]
-		protected internal string brw() {return base.toString();}
+		protected internal string baseToString() {return base.toString();}
 		[HideFromReflection, NameSig("<accessstub>7|bindResultColumns", "(Lorg.apache.derby.impl.sql.compile.FromList;)V")]
 		public void bindResultColumns(FromList p0) {base.bindResultColumns(p0);}
 		[HideFromJava]
-		protected internal void brx(FromList p0) {base.bindResultColumns(p0);}
+		protected internal void baseBindResultColumns(FromList p0) {base.bindResultColumns(p0);}
 		/// <summary>
 		/// The fourth argument is cast to DMLStatementNode. Any other QueryTreeNode fails on the
 		/// cast before the base method runs.
@@ -593,347 +593,347 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromReflection, NameSig("<accessstub>8|bindResultColumns", "(Lorg.apache.derby.iapi.sql.dictionary.TableDescriptor;Lorg.apache.derby.impl.sql.compile.FromVTI;Lorg.apache.derby.impl.sql.compile.ResultColumnList;Lorg.apache.derby.impl.sql.compile.DMLStatementNode;Lorg.apache.derby.impl.sql.compile.FromList;)V")]
 		public void bindResultColumns(TableDescriptor p0, FromVTI p1, ResultColumnList p2, QueryTreeNode p3, FromList p4) {base.bindResultColumns(p0, p1, p2, (DMLStatementNode) p3, p4);}
 		[HideFromJava]
-		protected internal void bry(TableDescriptor p0, FromVTI p1, ResultColumnList p2, QueryTreeNode p3, FromList p4) {base.bindResultColumns(p0, p1, p2, (DMLStatementNode) p3, p4);}
+		protected internal void baseBindResultColumns(TableDescriptor p0, FromVTI p1, ResultColumnList p2, QueryTreeNode p3, FromList p4) {base.bindResultColumns(p0, p1, p2, (DMLStatementNode) p3, p4);}
 		[HideFromReflection, NameSig("<accessstub>9|bindUntypedNullsToResultColumns", "(Lorg.apache.derby.impl.sql.compile.ResultColumnList;)V")]
 		public void bindUntypedNullsToResultColumns(ResultColumnList p0) {base.bindUntypedNullsToResultColumns(p0);}
 		[HideFromJava]
-		protected internal void brz(ResultColumnList p0) {base.bindUntypedNullsToResultColumns(p0);}
+		protected internal void baseBindUntypedNullsToResultColumns(ResultColumnList p0) {base.bindUntypedNullsToResultColumns(p0);}
 		[HideFromReflection, NameSig("<accessstub>10|bindTargetExpressions", "(Lorg.apache.derby.impl.sql.compile.FromList;)V")]
 		public void bindTargetExpressions(FromList p0) {base.bindTargetExpressions(p0);}
 		[HideFromJava]
-		protected internal void bsa(FromList p0) {base.bindTargetExpressions(p0);}
+		protected internal void baseBindTargetExpressions(FromList p0) {base.bindTargetExpressions(p0);}
 		[HideFromReflection, NameSig("<accessstub>11|ensurePredicateList", "(I)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode ensurePredicateList(int p0) {return base.ensurePredicateList(p0);}
 		[HideFromJava]
-		protected internal ResultSetNode bsb(int p0) {return base.ensurePredicateList(p0);}
+		protected internal ResultSetNode baseEnsurePredicateList(int p0) {return base.ensurePredicateList(p0);}
 		[HideFromReflection, NameSig("<accessstub>12|verifySelectStarSubquery", "(Lorg.apache.derby.impl.sql.compile.FromList;I)V")]
 		public void verifySelectStarSubquery(FromList p0, int p1) {base.verifySelectStarSubquery(p0, p1);}
 		[HideFromJava]
-		protected internal void bsd(FromList p0, int p1) {base.verifySelectStarSubquery(p0, p1);}
+		protected internal void baseVerifySelectStarSubquery(FromList p0, int p1) {base.verifySelectStarSubquery(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>13|getFromTableByName", "(Ljava.lang.String;Ljava.lang.String;Z)Lorg.apache.derby.impl.sql.compile.FromTable;")]
 		protected internal ResultSetNode getFromTableByName(string p0, string p1, bool p2) {return base.getFromTableByName(p0, p1, p2);}
 		[HideFromJava]
-		protected internal ResultSetNode bse(string p0, string p1, bool p2) {return base.getFromTableByName(p0, p1, p2);}
+		protected internal ResultSetNode baseGetFromTableByName(string p0, string p1, bool p2) {return base.getFromTableByName(p0, p1, p2);}
 		[HideFromReflection, NameSig("<accessstub>14|setResultToBooleanTrueNode", "(Z)V")]
 		public void setResultToBooleanTrueNode(bool p0) {base.setResultToBooleanTrueNode(p0);}
 		[HideFromJava]
-		protected internal void bsf(bool p0) {base.setResultToBooleanTrueNode(p0);}
+		protected internal void baseSetResultToBooleanTrueNode(bool p0) {base.setResultToBooleanTrueNode(p0);}
 		[HideFromReflection, NameSig("<accessstub>15|enhanceRCLForInsert", "(I[ILorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.iapi.sql.dictionary.TableDescriptor;Lorg.apache.derby.impl.sql.compile.FromVTI;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode enhanceRCLForInsert(int p0, int[] p1, DataDictionary p2, TableDescriptor p3, FromVTI p4) {return base.enhanceRCLForInsert(p0, p1, p2, p3, p4);}
 		[HideFromJava]
-		protected internal ResultSetNode bsg(int p0, int[] p1, DataDictionary p2, TableDescriptor p3, FromVTI p4) {return base.enhanceRCLForInsert(p0, p1, p2, p3, p4);}
+		protected internal ResultSetNode baseEnhanceRCLForInsert(int p0, int[] p1, DataDictionary p2, TableDescriptor p3, FromVTI p4) {return base.enhanceRCLForInsert(p0, p1, p2, p3, p4);}
 		[HideFromReflection, NameSig("<accessstub>16|flattenableInFromSubquery", "(Lorg.apache.derby.impl.sql.compile.FromList;)Z")]
 		public bool flattenableInFromSubquery(FromList p0) {return base.flattenableInFromSubquery(p0);}
 		[HideFromJava]
-		protected internal bool bsi(FromList p0) {return base.flattenableInFromSubquery(p0);}
+		protected internal bool baseFlattenableInFromSubquery(FromList p0) {return base.flattenableInFromSubquery(p0);}
 		[HideFromReflection, NameSig("<accessstub>17|performMaterialization", "(Lorg.apache.derby.iapi.util.JBitSet;)Z")]
 		public bool performMaterialization(JBitSet p0) {return base.performMaterialization(p0);}
 		[HideFromJava]
-		protected internal bool bsj(JBitSet p0) {return base.performMaterialization(p0);}
+		protected internal bool basePerformMaterialization(JBitSet p0) {return base.performMaterialization(p0);}
 		[HideFromReflection, NameSig("<accessstub>18|init", "(Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;)V")]
 		public void init(object p0, object p1, object p2) {base.init(p0, p1, p2);}
 		[HideFromJava]
-		protected internal void bsk(object p0, object p1, object p2) {base.init(p0, p1, p2);}
+		protected internal void baseInit(object p0, object p1, object p2) {base.init(p0, p1, p2);}
 		[HideFromReflection, NameSig("<accessstub>19|verifyProperties", "(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;)V")]
 		public void verifyProperties(DataDictionary p0) {base.verifyProperties(p0);}
 		[HideFromJava]
-		protected internal void bsl(DataDictionary p0) {base.verifyProperties(p0);}
+		protected internal void baseVerifyProperties(DataDictionary p0) {base.verifyProperties(p0);}
 		[HideFromReflection, NameSig("<accessstub>20|updateBestPlanMap", "(SLjava.lang.Object;)V")]
 		public void updateBestPlanMap(short p0, object p1) {base.updateBestPlanMap(p0, p1);}
 		[HideFromJava]
-		protected internal void bsm(short p0, object p1) {base.updateBestPlanMap(p0, p1);}
+		protected internal void baseUpdateBestPlanMap(short p0, object p1) {base.updateBestPlanMap(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>21|printSubNodes", "(I)V")]
 		public void printSubNodes(int p0) {base.printSubNodes(p0);}
 		[HideFromJava]
-		protected internal void bsn(int p0) {base.printSubNodes(p0);}
+		protected internal void basePrintSubNodes(int p0) {base.printSubNodes(p0);}
 		[HideFromReflection, NameSig("<accessstub>22|getLeftResultSet", "()Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode getLeftResultSet() {return base.getLeftResultSet();}
 		[HideFromJava]
-		protected internal ResultSetNode bso() {return base.getLeftResultSet();}
+		protected internal ResultSetNode baseGetLeftResultSet() {return base.getLeftResultSet();}
 		[HideFromReflection, NameSig("<accessstub>23|getRightResultSet", "()Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode getRightResultSet() {return base.getRightResultSet();}
 		[HideFromJava]
-		protected internal ResultSetNode bsp() {return base.getRightResultSet();}
+		protected internal ResultSetNode baseGetRightResultSet() {return base.getRightResultSet();}
 		[HideFromReflection, NameSig("<accessstub>24|getLeftmostResultSet", "()Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode getLeftmostResultSet() {return base.getLeftmostResultSet();}
 		[HideFromJava]
-		protected internal ResultSetNode bsq() {return base.getLeftmostResultSet();}
+		protected internal ResultSetNode baseGetLeftmostResultSet() {return base.getLeftmostResultSet();}
 		[HideFromReflection, NameSig("<accessstub>25|setLeftmostResultSet", "(Lorg.apache.derby.impl.sql.compile.ResultSetNode;)V")]
 		public void setLeftmostResultSet(ResultSetNode p0) {base.setLeftmostResultSet(p0);}
 		[HideFromJava]
-		protected internal void bsr(ResultSetNode p0) {base.setLeftmostResultSet(p0);}
+		protected internal void baseSetLeftmostResultSet(ResultSetNode p0) {base.setLeftmostResultSet(p0);}
 		[HideFromReflection, NameSig("<accessstub>26|setLevel", "(I)V")]
 		public void setLevel(int p0) {base.setLevel(p0);}
 		[HideFromJava]
-		protected internal void bss(int p0) {base.setLevel(p0);}
+		protected internal void baseSetLevel(int p0) {base.setLevel(p0);}
 		[HideFromReflection, NameSig("<accessstub>27|getExposedName", "()Ljava.lang.String;")]
 		public string getExposedName() {return base.getExposedName();}
 		[HideFromJava]
-		protected internal string bst() {return base.getExposedName();}
+		protected internal string baseGetExposedName() {return base.getExposedName();}
 		[HideFromReflection, NameSig("<accessstub>28|setNestedInParens", "(Z)V")]
 		public void setNestedInParens(bool p0) {base.setNestedInParens(p0);}
 		[HideFromJava]
-		protected internal void bsu(bool p0) {base.setNestedInParens(p0);}
+		protected internal void baseSetNestedInParens(bool p0) {base.setNestedInParens(p0);}
 		[HideFromReflection, NameSig("<accessstub>29|bindNonVTITables", "(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.impl.sql.compile.FromList;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode bindNonVTITables(DataDictionary p0, FromList p1) {return base.bindNonVTITables(p0, p1);}
 		[HideFromJava]
-		protected internal ResultSetNode bsv(DataDictionary p0, FromList p1) {return base.bindNonVTITables(p0, p1);}
+		protected internal ResultSetNode baseBindNonVTITables(DataDictionary p0, FromList p1) {return base.bindNonVTITables(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>30|bindVTITables", "(Lorg.apache.derby.impl.sql.compile.FromList;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode bindVTITables(FromList p0) {return base.bindVTITables(p0);}
 		[HideFromJava]
-		protected internal ResultSetNode bsw(FromList p0) {return base.bindVTITables(p0);}
+		protected internal ResultSetNode baseBindVTITables(FromList p0) {return base.bindVTITables(p0);}
 		[HideFromReflection, NameSig("<accessstub>31|bindExpressions", "(Lorg.apache.derby.impl.sql.compile.FromList;)V")]
 		public void bindExpressions(FromList p0) {base.bindExpressions(p0);}
 		[HideFromJava]
-		protected internal void bsx(FromList p0) {base.bindExpressions(p0);}
+		protected internal void baseBindExpressions(FromList p0) {base.bindExpressions(p0);}
 		[HideFromReflection, NameSig("<accessstub>32|rejectParameters", "()V")]
 		public void rejectParameters() {base.rejectParameters();}
 		[HideFromJava]
-		protected internal void bsy() {base.rejectParameters();}
+		protected internal void baseRejectParameters() {base.rejectParameters();}
 		[HideFromReflection, NameSig("<accessstub>33|bindExpressionsWithTables", "(Lorg.apache.derby.impl.sql.compile.FromList;)V")]
 		public void bindExpressionsWithTables(FromList p0) {base.bindExpressionsWithTables(p0);}
 		[HideFromJava]
-		protected internal void bsz(FromList p0) {base.bindExpressionsWithTables(p0);}
+		protected internal void baseBindExpressionsWithTables(FromList p0) {base.bindExpressionsWithTables(p0);}
 		[HideFromReflection, NameSig("<accessstub>34|optimize", "(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.impl.sql.compile.PredicateList;D)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode optimize(DataDictionary p0, PredicateList p1, double p2) {return base.optimize(p0, p1, p2);}
 		[HideFromJava]
-		protected internal ResultSetNode bta(DataDictionary p0, PredicateList p1, double p2) {return base.optimize(p0, p1, p2);}
+		protected internal ResultSetNode baseOptimize(DataDictionary p0, PredicateList p1, double p2) {return base.optimize(p0, p1, p2);}
 		[HideFromReflection, NameSig("<accessstub>35|referencesTarget", "(Ljava.lang.String;Z)Z")]
 		public bool referencesTarget(string p0, bool p1) {return base.referencesTarget(p0, p1);}
 		[HideFromJava]
-		protected internal bool btb(string p0, bool p1) {return base.referencesTarget(p0, p1);}
+		protected internal bool baseReferencesTarget(string p0, bool p1) {return base.referencesTarget(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>36|referencesSessionSchema", "()Z")]
 		public bool referencesSessionSchema() {return base.referencesSessionSchema();}
 		[HideFromJava]
-		protected internal bool btc() {return base.referencesSessionSchema();}
+		protected internal bool baseReferencesSessionSchema() {return base.referencesSessionSchema();}
 		[HideFromReflection, NameSig("<accessstub>37|optimizeSource", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.impl.sql.compile.ResultSetNode;Lorg.apache.derby.impl.sql.compile.PredicateList;Lorg.apache.derby.iapi.sql.compile.CostEstimate;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		protected internal ResultSetNode optimizeSource(Optimizer p0, ResultSetNode p1, PredicateList p2, CostEstimate p3) {return base.optimizeSource(p0, p1, p2, p3);}
 		[HideFromJava]
-		protected internal ResultSetNode btd(Optimizer p0, ResultSetNode p1, PredicateList p2, CostEstimate p3) {return base.optimizeSource(p0, p1, p2, p3);}
+		protected internal ResultSetNode baseOptimizeSource(Optimizer p0, ResultSetNode p1, PredicateList p2, CostEstimate p3) {return base.optimizeSource(p0, p1, p2, p3);}
 		[HideFromReflection, NameSig("<accessstub>38|accept", "(Lorg.apache.derby.iapi.sql.compile.Visitor;)Lorg.apache.derby.iapi.sql.compile.Visitable;")]
 		public Visitable accept(Visitor p0) {return base.accept(p0);}
 		[HideFromJava]
-		protected internal Visitable bte(Visitor p0) {return base.accept(p0);}
+		protected internal Visitable baseAccept(Visitor p0) {return base.accept(p0);}
 		[HideFromReflection, NameSig("<accessstub>39|needsSpecialRCLBinding", "()Z")]
 		public bool needsSpecialRCLBinding() {return base.needsSpecialRCLBinding();}
 		[HideFromJava]
-		protected internal bool btf() {return base.needsSpecialRCLBinding();}
+		protected internal bool baseNeedsSpecialRCLBinding() {return base.needsSpecialRCLBinding();}
 		[HideFromReflection, NameSig("<accessstub>40|init", "(Ljava.lang.Object;Ljava.lang.Object;)V")]
 		public void init(object p0, object p1) {base.init(p0, p1);}
 		[HideFromJava]
-		protected internal void btg(object p0, object p1) {base.init(p0, p1);}
+		protected internal void baseInit(object p0, object p1) {base.init(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>41|getCorrelationName", "()Ljava.lang.String;")]
 		public string getCorrelationName() {return base.getCorrelationName();}
 		[HideFromJava]
-		protected internal string bth() {return base.getCorrelationName();}
+		protected internal string baseGetCorrelationName() {return base.getCorrelationName();}
 		[HideFromReflection, NameSig("<accessstub>42|optimizeIt", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;Lorg.apache.derby.iapi.sql.compile.CostEstimate;Lorg.apache.derby.iapi.sql.compile.RowOrdering;)Lorg.apache.derby.iapi.sql.compile.CostEstimate;")]
 		public CostEstimate optimizeIt(Optimizer p0, OptimizablePredicateList p1, CostEstimate p2, RowOrdering p3) {return base.optimizeIt(p0, p1, p2, p3);}
 		[HideFromJava]
-		protected internal CostEstimate bti(Optimizer p0, OptimizablePredicateList p1, CostEstimate p2, RowOrdering p3) {return base.optimizeIt(p0, p1, p2, p3);}
+		protected internal CostEstimate baseOptimizeIt(Optimizer p0, OptimizablePredicateList p1, CostEstimate p2, RowOrdering p3) {return base.optimizeIt(p0, p1, p2, p3);}
 		[HideFromReflection, NameSig("<accessstub>43|nextAccessPath", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;Lorg.apache.derby.iapi.sql.compile.RowOrdering;)Z")]
 		public bool nextAccessPath(Optimizer p0, OptimizablePredicateList p1, RowOrdering p2) {return base.nextAccessPath(p0, p1, p2);}
 		[HideFromJava]
-		protected internal bool btj(Optimizer p0, OptimizablePredicateList p1, RowOrdering p2) {return base.nextAccessPath(p0, p1, p2);}
+		protected internal bool baseNextAccessPath(Optimizer p0, OptimizablePredicateList p1, RowOrdering p2) {return base.nextAccessPath(p0, p1, p2);}
 		[HideFromReflection, NameSig("<accessstub>44|canBeOrdered", "()Z")]
 		protected internal bool canBeOrdered() {return base.canBeOrdered();}
 		[HideFromJava]
-		protected internal bool btk() {return base.canBeOrdered();}
+		protected internal bool baseCanBeOrdered() {return base.canBeOrdered();}
 		[HideFromReflection, NameSig("<accessstub>45|getCurrentAccessPath", "()Lorg.apache.derby.iapi.sql.compile.AccessPath;")]
 		public AccessPath getCurrentAccessPath() {return base.getCurrentAccessPath();}
 		[HideFromJava]
-		protected internal AccessPath btl() {return base.getCurrentAccessPath();}
+		protected internal AccessPath baseGetCurrentAccessPath() {return base.getCurrentAccessPath();}
 		[HideFromReflection, NameSig("<accessstub>46|getBestAccessPath", "()Lorg.apache.derby.iapi.sql.compile.AccessPath;")]
 		public AccessPath getBestAccessPath() {return base.getBestAccessPath();}
 		[HideFromJava]
-		protected internal AccessPath btm() {return base.getBestAccessPath();}
+		protected internal AccessPath baseGetBestAccessPath() {return base.getBestAccessPath();}
 		[HideFromReflection, NameSig("<accessstub>47|getBestSortAvoidancePath", "()Lorg.apache.derby.iapi.sql.compile.AccessPath;")]
 		public AccessPath getBestSortAvoidancePath() {return base.getBestSortAvoidancePath();}
 		[HideFromJava]
-		protected internal AccessPath btn() {return base.getBestSortAvoidancePath();}
+		protected internal AccessPath baseGetBestSortAvoidancePath() {return base.getBestSortAvoidancePath();}
 		[HideFromReflection, NameSig("<accessstub>48|getTrulyTheBestAccessPath", "()Lorg.apache.derby.iapi.sql.compile.AccessPath;")]
 		public AccessPath getTrulyTheBestAccessPath() {return base.getTrulyTheBestAccessPath();}
 		[HideFromJava]
-		protected internal AccessPath bto() {return base.getTrulyTheBestAccessPath();}
+		protected internal AccessPath baseGetTrulyTheBestAccessPath() {return base.getTrulyTheBestAccessPath();}
 		[HideFromReflection, NameSig("<accessstub>49|rememberSortAvoidancePath", "()V")]
 		public void rememberSortAvoidancePath() {base.rememberSortAvoidancePath();}
 		[HideFromJava]
-		protected internal void btp() {base.rememberSortAvoidancePath();}
+		protected internal void baseRememberSortAvoidancePath() {base.rememberSortAvoidancePath();}
 		[HideFromReflection, NameSig("<accessstub>50|considerSortAvoidancePath", "()Z")]
 		public bool considerSortAvoidancePath() {return base.considerSortAvoidancePath();}
 		[HideFromJava]
-		protected internal bool btq() {return base.considerSortAvoidancePath();}
+		protected internal bool baseConsiderSortAvoidancePath() {return base.considerSortAvoidancePath();}
 		[HideFromReflection, NameSig("<accessstub>51|rememberJoinStrategyAsBest", "(Lorg.apache.derby.iapi.sql.compile.AccessPath;)V")]
 		public void rememberJoinStrategyAsBest(AccessPath p0) {base.rememberJoinStrategyAsBest(p0);}
 		[HideFromJava]
-		protected internal void btr(AccessPath p0) {base.rememberJoinStrategyAsBest(p0);}
+		protected internal void baseRememberJoinStrategyAsBest(AccessPath p0) {base.rememberJoinStrategyAsBest(p0);}
 		[HideFromReflection, NameSig("<accessstub>52|getTableDescriptor", "()Lorg.apache.derby.iapi.sql.dictionary.TableDescriptor;")]
 		public TableDescriptor getTableDescriptor() {return base.getTableDescriptor();}
 		[HideFromJava]
-		protected internal TableDescriptor bts() {return base.getTableDescriptor();}
+		protected internal TableDescriptor baseGetTableDescriptor() {return base.getTableDescriptor();}
 		[HideFromReflection, NameSig("<accessstub>53|isCoveringIndex", "(Lorg.apache.derby.iapi.sql.dictionary.ConglomerateDescriptor;)Z")]
 		public bool isCoveringIndex(ConglomerateDescriptor p0) {return base.isCoveringIndex(p0);}
 		[HideFromJava]
-		protected internal bool btt(ConglomerateDescriptor p0) {return base.isCoveringIndex(p0);}
+		protected internal bool baseIsCoveringIndex(ConglomerateDescriptor p0) {return base.isCoveringIndex(p0);}
 		[HideFromReflection, NameSig("<accessstub>54|getProperties", "()Ljava.util.Properties;")]
 		public java.util.Properties getProperties() {return base.getProperties();}
 		[HideFromJava]
-		protected internal java.util.Properties btu() {return base.getProperties();}
+		protected internal java.util.Properties baseGetProperties() {return base.getProperties();}
 		[HideFromReflection, NameSig("<accessstub>55|setProperties", "(Ljava.util.Properties;)V")]
 		public void setProperties(java.util.Properties p0) {base.setProperties(p0);}
 		[HideFromJava]
-		protected internal void btv(java.util.Properties p0) {base.setProperties(p0);}
+		protected internal void baseSetProperties(java.util.Properties p0) {base.setProperties(p0);}
 		[HideFromReflection, NameSig("<accessstub>56|getName", "()Ljava.lang.String;")]
 		public string getName() {return base.getName();}
 		[HideFromJava]
-		protected internal string btw() {return base.getName();}
+		protected internal string baseGetName() {return base.getName();}
 		[HideFromReflection, NameSig("<accessstub>57|getBaseTableName", "()Ljava.lang.String;")]
 		public string getBaseTableName() {return base.getBaseTableName();}
 		[HideFromJava]
-		protected internal string btx() {return base.getBaseTableName();}
+		protected internal string baseGetBaseTableName() {return base.getBaseTableName();}
 		[HideFromReflection, NameSig("<accessstub>58|convertAbsoluteToRelativeColumnPosition", "(I)I")]
 		public int convertAbsoluteToRelativeColumnPosition(int p0) {return base.convertAbsoluteToRelativeColumnPosition(p0);}
 		[HideFromJava]
-		protected internal int bty(int p0) {return base.convertAbsoluteToRelativeColumnPosition(p0);}
+		protected internal int baseConvertAbsoluteToRelativeColumnPosition(int p0) {return base.convertAbsoluteToRelativeColumnPosition(p0);}
 		[HideFromReflection, NameSig("<accessstub>59|rememberAsBest", "(ILorg.apache.derby.iapi.sql.compile.Optimizer;)V")]
 		public void rememberAsBest(int p0, Optimizer p1) {base.rememberAsBest(p0, p1);}
 		[HideFromJava]
-		protected internal void btz(int p0, Optimizer p1) {base.rememberAsBest(p0, p1);}
+		protected internal void baseRememberAsBest(int p0, Optimizer p1) {base.rememberAsBest(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>60|startOptimizing", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.iapi.sql.compile.RowOrdering;)V")]
 		public void startOptimizing(Optimizer p0, RowOrdering p1) {base.startOptimizing(p0, p1);}
 		[HideFromJava]
-		protected internal void bua(Optimizer p0, RowOrdering p1) {base.startOptimizing(p0, p1);}
+		protected internal void baseStartOptimizing(Optimizer p0, RowOrdering p1) {base.startOptimizing(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>61|resetJoinStrategies", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;)V")]
 		protected internal void resetJoinStrategies(Optimizer p0) {base.resetJoinStrategies(p0);}
 		[HideFromJava]
-		protected internal void bub(Optimizer p0) {base.resetJoinStrategies(p0);}
+		protected internal void baseResetJoinStrategies(Optimizer p0) {base.resetJoinStrategies(p0);}
 		[HideFromReflection, NameSig("<accessstub>62|isBaseTable", "()Z")]
 		public bool isBaseTable() {return base.isBaseTable();}
 		[HideFromJava]
-		protected internal bool buc() {return base.isBaseTable();}
+		protected internal bool baseIsBaseTable() {return base.isBaseTable();}
 		[HideFromReflection, NameSig("<accessstub>63|isMaterializable", "()Z")]
 		public bool isMaterializable() {return base.isMaterializable();}
 		[HideFromJava]
-		protected internal bool bud() {return base.isMaterializable();}
+		protected internal bool baseIsMaterializable() {return base.isMaterializable();}
 		[HideFromReflection, NameSig("<accessstub>64|supportsMultipleInstantiations", "()Z")]
 		public bool supportsMultipleInstantiations() {return base.supportsMultipleInstantiations();}
 		[HideFromJava]
-		protected internal bool bue() {return base.supportsMultipleInstantiations();}
+		protected internal bool baseSupportsMultipleInstantiations() {return base.supportsMultipleInstantiations();}
 		[HideFromReflection, NameSig("<accessstub>65|getTableNumber", "()I")]
 		public int getTableNumber() {return base.getTableNumber();}
 		[HideFromJava]
-		protected internal int bug() {return base.getTableNumber();}
+		protected internal int baseGetTableNumber() {return base.getTableNumber();}
 		[HideFromReflection, NameSig("<accessstub>66|hasTableNumber", "()Z")]
 		public bool hasTableNumber() {return base.hasTableNumber();}
 		[HideFromJava]
-		protected internal bool buh() {return base.hasTableNumber();}
+		protected internal bool baseHasTableNumber() {return base.hasTableNumber();}
 		[HideFromReflection, NameSig("<accessstub>67|forUpdate", "()Z")]
 		public bool forUpdate() {return base.forUpdate();}
 		[HideFromJava]
-		protected internal bool bui() {return base.forUpdate();}
+		protected internal bool baseForUpdate() {return base.forUpdate();}
 		[HideFromReflection, NameSig("<accessstub>68|initialCapacity", "()I")]
 		public int initialCapacity() {return base.initialCapacity();}
 		[HideFromJava]
-		protected internal int buj() {return base.initialCapacity();}
+		protected internal int baseInitialCapacity() {return base.initialCapacity();}
 		[HideFromReflection, NameSig("<accessstub>69|loadFactor", "()F")]
 		public float loadFactor() {return base.loadFactor();}
 		[HideFromJava]
-		protected internal float buk() {return base.loadFactor();}
+		protected internal float baseLoadFactor() {return base.loadFactor();}
 		[HideFromReflection, NameSig("<accessstub>70|maxCapacity", "(Lorg.apache.derby.iapi.sql.compile.JoinStrategy;I)I")]
 		public int maxCapacity(JoinStrategy p0, int p1) {return base.maxCapacity(p0, p1);}
 		[HideFromJava]
-		protected internal int bul(JoinStrategy p0, int p1) {return base.maxCapacity(p0, p1);}
+		protected internal int baseMaxCapacity(JoinStrategy p0, int p1) {return base.maxCapacity(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>71|hashKeyColumns", "()[I")]
 		public int[] hashKeyColumns() {return base.hashKeyColumns();}
 		[HideFromJava]
-		protected internal int[] bum() {return base.hashKeyColumns();}
+		protected internal int[] baseHashKeyColumns() {return base.hashKeyColumns();}
 		[HideFromReflection, NameSig("<accessstub>72|setHashKeyColumns", "([I)V")]
 		public void setHashKeyColumns(int[] p0) {base.setHashKeyColumns(p0);}
 		[HideFromJava]
-		protected internal void bun(int[] p0) {base.setHashKeyColumns(p0);}
+		protected internal void baseSetHashKeyColumns(int[] p0) {base.setHashKeyColumns(p0);}
 		[HideFromReflection, NameSig("<accessstub>73|feasibleJoinStrategy", "(Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;Lorg.apache.derby.iapi.sql.compile.Optimizer;)Z")]
 		public bool feasibleJoinStrategy(OptimizablePredicateList p0, Optimizer p1) {return base.feasibleJoinStrategy(p0, p1);}
 		[HideFromJava]
-		protected internal bool buo(OptimizablePredicateList p0, Optimizer p1) {return base.feasibleJoinStrategy(p0, p1);}
+		protected internal bool baseFeasibleJoinStrategy(OptimizablePredicateList p0, Optimizer p1) {return base.feasibleJoinStrategy(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>74|memoryUsageOK", "(DI)Z")]
 		public bool memoryUsageOK(double p0, int p1) {return base.memoryUsageOK(p0, p1);}
 		[HideFromJava]
-		protected internal bool bup(double p0, int p1) {return base.memoryUsageOK(p0, p1);}
+		protected internal bool baseMemoryUsageOK(double p0, int p1) {return base.memoryUsageOK(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>75|legalJoinOrder", "(Lorg.apache.derby.iapi.util.JBitSet;)Z")]
 		public bool legalJoinOrder(JBitSet p0) {return base.legalJoinOrder(p0);}
 		[HideFromJava]
-		protected internal bool buq(JBitSet p0) {return base.legalJoinOrder(p0);}
+		protected internal bool baseLegalJoinOrder(JBitSet p0) {return base.legalJoinOrder(p0);}
 		[HideFromReflection, NameSig("<accessstub>76|getNumColumnsReturned", "()I")]
 		public int getNumColumnsReturned() {return base.getNumColumnsReturned();}
 		[HideFromJava]
-		protected internal int bur() {return base.getNumColumnsReturned();}
+		protected internal int baseGetNumColumnsReturned() {return base.getNumColumnsReturned();}
 		[HideFromReflection, NameSig("<accessstub>77|isTargetTable", "()Z")]
 		public bool isTargetTable() {return base.isTargetTable();}
 		[HideFromJava]
-		protected internal bool bus() {return base.isTargetTable();}
+		protected internal bool baseIsTargetTable() {return base.isTargetTable();}
 		[HideFromReflection, NameSig("<accessstub>78|isOneRowScan", "()Z")]
 		public bool isOneRowScan() {return base.isOneRowScan();}
 		[HideFromJava]
-		protected internal bool but() {return base.isOneRowScan();}
+		protected internal bool baseIsOneRowScan() {return base.isOneRowScan();}
 		[HideFromReflection, NameSig("<accessstub>79|initAccessPaths", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;)V")]
 		public void initAccessPaths(Optimizer p0) {base.initAccessPaths(p0);}
 		[HideFromJava]
-		protected internal void buu(Optimizer p0) {base.initAccessPaths(p0);}
+		protected internal void baseInitAccessPaths(Optimizer p0) {base.initAccessPaths(p0);}
 		[HideFromReflection, NameSig("<accessstub>80|uniqueJoin", "(Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;)D")]
 		public double uniqueJoin(OptimizablePredicateList p0) {return base.uniqueJoin(p0);}
 		[HideFromJava]
-		protected internal double buv(OptimizablePredicateList p0) {return base.uniqueJoin(p0);}
+		protected internal double baseUniqueJoin(OptimizablePredicateList p0) {return base.uniqueJoin(p0);}
 		[HideFromReflection, NameSig("<accessstub>81|cursorTargetTable", "()Z")]
 		protected internal bool cursorTargetTable() {return base.cursorTargetTable();}
 		[HideFromJava]
-		protected internal bool buw() {return base.cursorTargetTable();}
+		protected internal bool baseCursorTargetTable() {return base.cursorTargetTable();}
 		[HideFromReflection, NameSig("<accessstub>82|getCostEstimate", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;)Lorg.apache.derby.iapi.sql.compile.CostEstimate;")]
 		protected internal CostEstimate getCostEstimate(Optimizer p0) {return base.getCostEstimate(p0);}
 		[HideFromJava]
-		protected internal CostEstimate bux(Optimizer p0) {return base.getCostEstimate(p0);}
+		protected internal CostEstimate baseGetCostEstimate(Optimizer p0) {return base.getCostEstimate(p0);}
 		[HideFromReflection, NameSig("<accessstub>83|getScratchCostEstimate", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;)Lorg.apache.derby.iapi.sql.compile.CostEstimate;")]
 		protected internal CostEstimate getScratchCostEstimate(Optimizer p0) {return base.getScratchCostEstimate(p0);}
 		[HideFromJava]
-		protected internal CostEstimate buy(Optimizer p0) {return base.getScratchCostEstimate(p0);}
+		protected internal CostEstimate baseGetScratchCostEstimate(Optimizer p0) {return base.getScratchCostEstimate(p0);}
 		[HideFromReflection, NameSig("<accessstub>84|setCostEstimate", "(Lorg.apache.derby.iapi.sql.compile.CostEstimate;)V")]
 		protected internal void setCostEstimate(CostEstimate p0) {base.setCostEstimate(p0);}
 		[HideFromJava]
-		protected internal void buz(CostEstimate p0) {base.setCostEstimate(p0);}
+		protected internal void baseSetCostEstimate(CostEstimate p0) {base.setCostEstimate(p0);}
 		[HideFromReflection, NameSig("<accessstub>85|assignCostEstimate", "(Lorg.apache.derby.iapi.sql.compile.CostEstimate;)V")]
 		protected internal void assignCostEstimate(CostEstimate p0) {base.assignCostEstimate(p0);}
 		[HideFromJava]
-		protected internal void bva(CostEstimate p0) {base.assignCostEstimate(p0);}
+		protected internal void baseAssignCostEstimate(CostEstimate p0) {base.assignCostEstimate(p0);}
 		[HideFromReflection, NameSig("<accessstub>86|getResultColumnsForList", "(Lorg.apache.derby.impl.sql.compile.TableName;Lorg.apache.derby.impl.sql.compile.ResultColumnList;Lorg.apache.derby.impl.sql.compile.TableName;)Lorg.apache.derby.impl.sql.compile.ResultColumnList;")]
 		public ResultColumnList getResultColumnsForList(TableName p0, ResultColumnList p1, TableName p2) {return base.getResultColumnsForList(p0, p1, p2);}
 		[HideFromJava]
-		protected internal ResultColumnList bvb(TableName p0, ResultColumnList p1, TableName p2) {return base.getResultColumnsForList(p0, p1, p2);}
+		protected internal ResultColumnList baseGetResultColumnsForList(TableName p0, ResultColumnList p1, TableName p2) {return base.getResultColumnsForList(p0, p1, p2);}
 		[HideFromReflection, NameSig("<accessstub>87|setTableNumber", "(I)V")]
 		public void setTableNumber(int p0) {base.setTableNumber(p0);}
 		[HideFromJava]
-		protected internal void bvc(int p0) {base.setTableNumber(p0);}
+		protected internal void baseSetTableNumber(int p0) {base.setTableNumber(p0);}
 		[HideFromReflection, NameSig("<accessstub>88|getTableName", "()Lorg.apache.derby.impl.sql.compile.TableName;")]
 		public TableName getTableName() {return base.getTableName();}
 		[HideFromJava]
-		protected internal TableName bvd() {return base.getTableName();}
+		protected internal TableName baseGetTableName() {return base.getTableName();}
 		[HideFromReflection, NameSig("<accessstub>89|getLevel", "()I")]
 		public int getLevel() {return base.getLevel();}
 		[HideFromJava]
-		protected internal int bve() {return base.getLevel();}
+		protected internal int baseGetLevel() {return base.getLevel();}
 		[HideFromReflection, NameSig("<accessstub>90|getSchemaDescriptor", "()Lorg.apache.derby.iapi.sql.dictionary.SchemaDescriptor;")]
 		public SchemaDescriptor getSchemaDescriptor() {return base.getSchemaDescriptor();}
 		[HideFromJava]
-		protected internal SchemaDescriptor bvf() {return base.getSchemaDescriptor();}
+		protected internal SchemaDescriptor baseGetSchemaDescriptor() {return base.getSchemaDescriptor();}
 		[HideFromReflection, NameSig("<accessstub>91|getSchemaDescriptor", "(Lorg.apache.derby.impl.sql.compile.TableName;)Lorg.apache.derby.iapi.sql.dictionary.SchemaDescriptor;")]
 		public SchemaDescriptor getSchemaDescriptor(TableName p0) {return base.getSchemaDescriptor(p0);}
 		[HideFromJava]
-		protected internal SchemaDescriptor bvg(TableName p0) {return base.getSchemaDescriptor(p0);}
+		protected internal SchemaDescriptor baseGetSchemaDescriptor(TableName p0) {return base.getSchemaDescriptor(p0);}
 		[HideFromReflection, NameSig("<accessstub>92|isFlattenableJoinNode", "()Z")]
 		public bool isFlattenableJoinNode() {return base.isFlattenableJoinNode();}
 		[HideFromJava]
-		protected internal bool bvh() {return base.isFlattenableJoinNode();}
+		protected internal bool baseIsFlattenableJoinNode() {return base.isFlattenableJoinNode();}
 		[HideFromReflection, NameSig("<accessstub>93|LOJ_reorderable", "(I)Z")]
 		public bool LOJ_reorderable(int p0) {return base.LOJ_reorderable(p0);}
 		[HideFromJava]
-		protected internal bool bvi(int p0) {return base.LOJ_reorderable(p0);}
+		protected internal bool baseLOJ_reorderable(int p0) {return base.LOJ_reorderable(p0);}
 		/// <summary>
 		/// The base method is declared to return a FromTable. Here the result is typed as
 		/// ResultSetNode, so callers see the wider type.
@@ -941,31 +941,31 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromReflection, NameSig("<accessstub>94|transformOuterJoins", "(Lorg.apache.derby.impl.sql.compile.ValueNode;I)Lorg.apache.derby.impl.sql.compile.FromTable;")]
 		public ResultSetNode transformOuterJoins(ValueNode p0, int p1) {return base.transformOuterJoins(p0, p1);}
 		[HideFromJava]
-		protected internal ResultSetNode bvj(ValueNode p0, int p1) {return base.transformOuterJoins(p0, p1);}
+		protected internal ResultSetNode baseTransformOuterJoins(ValueNode p0, int p1) {return base.transformOuterJoins(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>95|fillInReferencedTableMap", "(Lorg.apache.derby.iapi.util.JBitSet;)V")]
 		public void fillInReferencedTableMap(JBitSet p0) {base.fillInReferencedTableMap(p0);}
 		[HideFromJava]
-		protected internal void bvk(JBitSet p0) {base.fillInReferencedTableMap(p0);}
+		protected internal void baseFillInReferencedTableMap(JBitSet p0) {base.fillInReferencedTableMap(p0);}
 		[HideFromReflection, NameSig("<accessstub>96|markUpdatableByCursor", "(Ljava.util.Vector;)V")]
 		protected internal void markUpdatableByCursor(java.util.Vector p0) {base.markUpdatableByCursor(p0);}
 		[HideFromJava]
-		protected internal void bvl(java.util.Vector p0) {base.markUpdatableByCursor(p0);}
+		protected internal void baseMarkUpdatableByCursor(java.util.Vector p0) {base.markUpdatableByCursor(p0);}
 		[HideFromReflection, NameSig("<accessstub>97|flatten", "(Lorg.apache.derby.impl.sql.compile.ResultColumnList;Lorg.apache.derby.impl.sql.compile.PredicateList;Lorg.apache.derby.impl.sql.compile.SubqueryList;Lorg.apache.derby.impl.sql.compile.GroupByList;)Lorg.apache.derby.impl.sql.compile.FromList;")]
 		public FromList flatten(ResultColumnList p0, PredicateList p1, SubqueryList p2, GroupByList p3) {return base.flatten(p0, p1, p2, p3);}
 		[HideFromJava]
-		protected internal FromList bvm(ResultColumnList p0, PredicateList p1, SubqueryList p2, GroupByList p3) {return base.flatten(p0, p1, p2, p3);}
+		protected internal FromList baseFlatten(ResultColumnList p0, PredicateList p1, SubqueryList p2, GroupByList p3) {return base.flatten(p0, p1, p2, p3);}
 		[HideFromReflection, NameSig("<accessstub>98|tellRowOrderingAboutConstantColumns", "(Lorg.apache.derby.iapi.sql.compile.RowOrdering;Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;)V")]
 		protected internal void tellRowOrderingAboutConstantColumns(RowOrdering p0, OptimizablePredicateList p1) {base.tellRowOrderingAboutConstantColumns(p0, p1);}
 		[HideFromJava]
-		protected internal void bvn(RowOrdering p0, OptimizablePredicateList p1) {base.tellRowOrderingAboutConstantColumns(p0, p1);}
+		protected internal void baseTellRowOrderingAboutConstantColumns(RowOrdering p0, OptimizablePredicateList p1) {base.tellRowOrderingAboutConstantColumns(p0, p1);}
 		[HideFromReflection, NameSig("<accessstub>99|setOrigTableName", "(Lorg.apache.derby.impl.sql.compile.TableName;)V")]
 		public void setOrigTableName(TableName p0) {base.setOrigTableName(p0);}
 		[HideFromJava]
-		protected internal void bvo(TableName p0) {base.setOrigTableName(p0);}
+		protected internal void baseSetOrigTableName(TableName p0) {base.setOrigTableName(p0);}
 		[HideFromReflection, NameSig("<accessstub>100|getOrigTableName", "()Lorg.apache.derby.impl.sql.compile.TableName;")]
 		public TableName getOrigTableName() {return base.getOrigTableName();}
 		[HideFromJava]
-		protected internal TableName bvp() {return base.getOrigTableName();}
+		protected internal TableName baseGetOrigTableName() {return base.getOrigTableName();}
 		#endregion
 	}
 

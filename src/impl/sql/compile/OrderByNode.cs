@@ -219,7 +219,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Calls the base class init directly, bypassing any override on this class.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  clb( object child,  object tableProperties) 
+		protected internal  void  baseInit( object child,  object tableProperties) 
 		{
 			base.init(child, tableProperties);
 		}
@@ -232,7 +232,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Direct call to the base class getTrulyTheBestAccessPath.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.AccessPath  clc() 
+		protected internal  org.apache.derby.iapi.sql.compile.AccessPath  baseGetTrulyTheBestAccessPath() 
 		{
 			return base.getTrulyTheBestAccessPath();
 		}
@@ -245,7 +245,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Direct call to the base class getChildResult.
 		/// </summary>
 		[HideFromJava]
-		protected internal  ResultSetNode  cld() 
+		protected internal  ResultSetNode  baseGetChildResult() 
 		{
 			return base.getChildResult();
 		}
@@ -258,7 +258,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Hands the predicate list straight to the base class pullOptPredicates.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cle( org.apache.derby.iapi.sql.compile.OptimizablePredicateList optPredicates) 
+		protected internal  void  basePullOptPredicates( org.apache.derby.iapi.sql.compile.OptimizablePredicateList optPredicates) 
 		{
 			base.pullOptPredicates(optPredicates);
 		}
@@ -271,7 +271,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Returns the base class forUpdate answer unchanged.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  clf() 
+		protected internal  bool  baseForUpdate() 
 		{
 			return base.forUpdate();
 		}
@@ -284,7 +284,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class initAccessPaths for the given optimizer.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  clg( org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
+		protected internal  void  baseInitAccessPaths( org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
 		{
 			base.initAccessPaths(optimizer);
 		}
@@ -301,7 +301,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Direct call to the base class updateBestPlanMap with the same action and key.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  clh( short action,  object planKey) 
+		protected internal  void  baseUpdateBestPlanMap( short action,  object planKey) 
 		{
 			base.updateBestPlanMap(action, planKey);
 		}
@@ -314,7 +314,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class printing of sub-nodes at the given depth.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cli( int depth) 
+		protected internal  void  basePrintSubNodes( int depth) 
 		{
 			base.printSubNodes(depth);
 		}
@@ -327,7 +327,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class check of whether this subtree references the named target.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  clj( string name,  bool baseTable) 
+		protected internal  bool  baseReferencesTarget( string name,  bool baseTable) 
 		{
 			return base.referencesTarget(name, baseTable);
 		}
@@ -340,7 +340,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class check for references to the session schema.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  clk() 
+		protected internal  bool  baseReferencesSessionSchema() 
 		{
 			return base.referencesSessionSchema();
 		}
@@ -353,7 +353,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class setLevel.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cll( int level) 
+		protected internal  void  baseSetLevel( int level) 
 		{
 			base.setLevel(level);
 		}
@@ -367,7 +367,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// returned node.
 		/// </summary>
 		[HideFromJava]
-		protected internal  ResultSetNode  clm( int numTables,  GroupByList groupByList,  FromList fromList) 
+		protected internal  ResultSetNode  basePreprocess( int numTables,  GroupByList groupByList,  FromList fromList) 
 		{
 			return base.preprocess(numTables, groupByList, fromList);
 		}
@@ -380,7 +380,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class addNewPredicate. The returned node may replace this one in the tree.
 		/// </summary>
 		[HideFromJava]
-		protected internal  ResultSetNode  cln( Predicate predicate) 
+		protected internal  ResultSetNode  baseAddNewPredicate( Predicate predicate) 
 		{
 			return base.addNewPredicate(predicate);
 		}
@@ -393,7 +393,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class pushExpressions with the given predicate list.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  clo( PredicateList predicateList) 
+		protected internal  void  basePushExpressions( PredicateList predicateList) 
 		{
 			base.pushExpressions(predicateList);
 		}
@@ -406,7 +406,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class test of whether this node can be flattened into the given FROM list.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  clp( FromList fromList) 
+		protected internal  bool  baseFlattenableInFromSubquery( FromList fromList) 
 		{
 			return base.flattenableInFromSubquery(fromList);
 		}
@@ -419,7 +419,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class ensurePredicateList. The returned node may differ from this one.
 		/// </summary>
 		[HideFromJava]
-		protected internal  ResultSetNode  clq( int numTables) 
+		protected internal  ResultSetNode  baseEnsurePredicateList( int numTables) 
 		{
 			return base.ensurePredicateList(numTables);
 		}
@@ -435,7 +435,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class optimize. The result must replace this node where it is referenced.
 		/// </summary>
 		[HideFromJava]
-		protected internal  ResultSetNode  clr( org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary,  PredicateList predicates,  double outerRows) 
+		protected internal  ResultSetNode  baseOptimize( org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary,  PredicateList predicates,  double outerRows) 
 		{
 			return base.optimize(dataDictionary, predicates, outerRows);
 		}
@@ -448,7 +448,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class modifyAccessPaths. The result may be a different node.
 		/// </summary>
 		[HideFromJava]
-		protected internal  ResultSetNode  cls() 
+		protected internal  ResultSetNode  baseModifyAccessPaths() 
 		{
 			return base.modifyAccessPaths();
 		}
@@ -461,7 +461,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class changeAccessPath. The result may be a different node.
 		/// </summary>
 		[HideFromJava]
-		protected internal  ResultSetNode  clt() 
+		protected internal  ResultSetNode  baseChangeAccessPath() 
 		{
 			return base.changeAccessPath();
 		}
@@ -475,7 +475,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// the names must agree.
 		/// </summary>
 		[HideFromJava]
-		protected internal  ResultSetNode  clu( string name,  string schemaName,  bool exactMatch) 
+		protected internal  ResultSetNode  baseGetFromTableByName( string name,  string schemaName,  bool exactMatch) 
 		{
 			return base.getFromTableByName(name, schemaName, exactMatch);
 		}
@@ -488,7 +488,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class lock mode for an update target.
 		/// </summary>
 		[HideFromJava]
-		protected internal  int  clv() 
+		protected internal  int  baseUpdateTargetLockMode() 
 		{
 			return base.updateTargetLockMode();
 		}
@@ -501,7 +501,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class test for a result of at most one row.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  clw() 
+		protected internal  bool  baseIsOneRowResultSet() 
 		{
 			return base.isOneRowResultSet();
 		}
@@ -514,7 +514,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class NOT EXISTS flag.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  clx() 
+		protected internal  bool  baseIsNotExists() 
 		{
 			return base.isNotExists();
 		}
@@ -527,7 +527,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class answer to whether projection needs reflection.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cly() 
+		protected internal  bool  baseReflectionNeededForProjection() 
 		{
 			return base.reflectionNeededForProjection();
 		}
@@ -541,7 +541,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// estimate is set.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  clz() 
+		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  baseGetFinalCostEstimate() 
 		{
 			return base.getFinalCostEstimate();
 		}
@@ -554,7 +554,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class visitor handling. The returned Visitable may replace this node.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.Visitable  cma( org.apache.derby.iapi.sql.compile.Visitor visitor) 
+		protected internal  org.apache.derby.iapi.sql.compile.Visitable  baseAccept( org.apache.derby.iapi.sql.compile.Visitor visitor) 
 		{
 			return base.accept(visitor);
 		}
@@ -567,7 +567,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Correlation name kept by the FromTable level.
 		/// </summary>
 		[HideFromJava]
-		protected internal  string  cmb() 
+		protected internal  string  baseGetCorrelationName() 
 		{
 			return base.getCorrelationName();
 		}
@@ -581,7 +581,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// cost and row ordering.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  cmc( org.apache.derby.iapi.sql.compile.Optimizer optimizer,  org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList,  org.apache.derby.iapi.sql.compile.CostEstimate outerCost,  org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering) 
+		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  baseOptimizeIt( org.apache.derby.iapi.sql.compile.Optimizer optimizer,  org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList,  org.apache.derby.iapi.sql.compile.CostEstimate outerCost,  org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering) 
 		{
 			return base.optimizeIt(optimizer, predList, outerCost, rowOrdering);
 		}
@@ -594,7 +594,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class step to the next access path. It returns false when none remain.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cmd( org.apache.derby.iapi.sql.compile.Optimizer optimizer,  org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList,  org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering) 
+		protected internal  bool  baseNextAccessPath( org.apache.derby.iapi.sql.compile.Optimizer optimizer,  org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList,  org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering) 
 		{
 			return base.nextAccessPath(optimizer, predList, rowOrdering);
 		}
@@ -607,7 +607,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class canBeOrdered.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cme() 
+		protected internal  bool  baseCanBeOrdered() 
 		{
 			return base.canBeOrdered();
 		}
@@ -620,7 +620,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class current access path.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.AccessPath  cmf() 
+		protected internal  org.apache.derby.iapi.sql.compile.AccessPath  baseGetCurrentAccessPath() 
 		{
 			return base.getCurrentAccessPath();
 		}
@@ -633,7 +633,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class best access path found so far.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.AccessPath  cmg() 
+		protected internal  org.apache.derby.iapi.sql.compile.AccessPath  baseGetBestAccessPath() 
 		{
 			return base.getBestAccessPath();
 		}
@@ -646,7 +646,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class best path that avoids a sort.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.AccessPath  cmh() 
+		protected internal  org.apache.derby.iapi.sql.compile.AccessPath  baseGetBestSortAvoidancePath() 
 		{
 			return base.getBestSortAvoidancePath();
 		}
@@ -659,7 +659,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class record of the current path as the best sort-avoiding one.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cmi() 
+		protected internal  void  baseRememberSortAvoidancePath() 
 		{
 			base.rememberSortAvoidancePath();
 		}
@@ -672,7 +672,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class test of whether sort avoidance is worth considering.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cmj() 
+		protected internal  bool  baseConsiderSortAvoidancePath() 
 		{
 			return base.considerSortAvoidancePath();
 		}
@@ -685,7 +685,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class record of the given access path's join strategy as best.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cmk( org.apache.derby.iapi.sql.compile.AccessPath accessPath) 
+		protected internal  void  baseRememberJoinStrategyAsBest( org.apache.derby.iapi.sql.compile.AccessPath accessPath) 
 		{
 			base.rememberJoinStrategyAsBest(accessPath);
 		}
@@ -698,7 +698,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class table descriptor.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.dictionary.TableDescriptor  cml() 
+		protected internal  org.apache.derby.iapi.sql.dictionary.TableDescriptor  baseGetTableDescriptor() 
 		{
 			return base.getTableDescriptor();
 		}
@@ -711,7 +711,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class pushOptPredicate. It returns whether the predicate was taken.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cmm( org.apache.derby.iapi.sql.compile.OptimizablePredicate optimizablePredicate) 
+		protected internal  bool  basePushOptPredicate( org.apache.derby.iapi.sql.compile.OptimizablePredicate optimizablePredicate) 
 		{
 			return base.pushOptPredicate(optimizablePredicate);
 		}
@@ -724,7 +724,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class modifyAccessPath for the given set of outer tables.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.Optimizable  cmn( JBitSet outerTables) 
+		protected internal  org.apache.derby.iapi.sql.compile.Optimizable  baseModifyAccessPath( JBitSet outerTables) 
 		{
 			return base.modifyAccessPath(outerTables);
 		}
@@ -737,7 +737,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class test of whether the given conglomerate covers the needed columns.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cmo( ConglomerateDescriptor descriptor) 
+		protected internal  bool  baseIsCoveringIndex( ConglomerateDescriptor descriptor) 
 		{
 			return base.isCoveringIndex(descriptor);
 		}
@@ -750,7 +750,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class table properties.
 		/// </summary>
 		[HideFromJava]
-		protected internal  java.util.Properties  cmp() 
+		protected internal  java.util.Properties  baseGetProperties() 
 		{
 			return base.getProperties();
 		}
@@ -763,7 +763,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Replaces the base class table properties.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cmq( java.util.Properties properties) 
+		protected internal  void  baseSetProperties( java.util.Properties properties) 
 		{
 			base.setProperties(properties);
 		}
@@ -776,7 +776,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class check of the properties against the data dictionary.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cmr( org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary) 
+		protected internal  void  baseVerifyProperties( org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary) 
 		{
 			base.verifyProperties(dataDictionary);
 		}
@@ -789,7 +789,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class name.
 		/// </summary>
 		[HideFromJava]
-		protected internal  string  cms() 
+		protected internal  string  baseGetName() 
 		{
 			return base.getName();
 		}
@@ -802,7 +802,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class base-table name.
 		/// </summary>
 		[HideFromJava]
-		protected internal  string  cmt() 
+		protected internal  string  baseGetBaseTableName() 
 		{
 			return base.getBaseTableName();
 		}
@@ -818,7 +818,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class position conversion.
 		/// </summary>
 		[HideFromJava]
-		protected internal  int  cmu( int absolutePosition) 
+		protected internal  int  baseConvertAbsoluteToRelativeColumnPosition( int absolutePosition) 
 		{
 			return base.convertAbsoluteToRelativeColumnPosition(absolutePosition);
 		}
@@ -834,7 +834,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class rememberAsBest.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cmv( int planType,  org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
+		protected internal  void  baseRememberAsBest( int planType,  org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
 		{
 			base.rememberAsBest(planType, optimizer);
 		}
@@ -847,7 +847,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class startOptimizing with the given row ordering.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cmw( org.apache.derby.iapi.sql.compile.Optimizer optimizer,  org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering) 
+		protected internal  void  baseStartOptimizing( org.apache.derby.iapi.sql.compile.Optimizer optimizer,  org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering) 
 		{
 			base.startOptimizing(optimizer, rowOrdering);
 		}
@@ -860,7 +860,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class reset of join strategies.
 		/// </summary>
 		[HideFromJava]
-		protected internal  void  cmx( org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
+		protected internal  void  baseResetJoinStrategies( org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
 		{
 			base.resetJoinStrategies(optimizer);
 		}
@@ -873,7 +873,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class cost estimate for the conglomerate, the predicates and the outer cost.
 		/// </summary>
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  cmy( org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList,  org.apache.derby.iapi.sql.dictionary.ConglomerateDescriptor descriptor,  org.apache.derby.iapi.sql.compile.CostEstimate outerCost,  org.apache.derby.iapi.sql.compile.Optimizer optimizer,  org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering) 
+		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  baseEstimateCost( org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList,  org.apache.derby.iapi.sql.dictionary.ConglomerateDescriptor descriptor,  org.apache.derby.iapi.sql.compile.CostEstimate outerCost,  org.apache.derby.iapi.sql.compile.Optimizer optimizer,  org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering) 
 		{
 			return base.estimateCost(predList, descriptor, outerCost, optimizer, rowOrdering);
 		}
@@ -886,7 +886,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class isBaseTable.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cmz() 
+		protected internal  bool  baseIsBaseTable() 
 		{
 			return base.isBaseTable();
 		}
@@ -899,7 +899,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class isMaterializable.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cna() 
+		protected internal  bool  baseIsMaterializable() 
 		{
 			return base.isMaterializable();
 		}
@@ -912,7 +912,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class supportsMultipleInstantiations.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cnb() 
+		protected internal  bool  baseSupportsMultipleInstantiations() 
 		{
 			return base.supportsMultipleInstantiations();
 		}
@@ -925,7 +925,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class table number.
 		/// </summary>
 		[HideFromJava]
-		protected internal  int  cnc() 
+		protected internal  int  baseGetTableNumber() 
 		{
 			return base.getTableNumber();
 		}
@@ -938,7 +938,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class test for whether a table number has been assigned.
 		/// </summary>
 		[HideFromJava]
-		protected internal  bool  cnd() 
+		protected internal  bool  baseHasTableNumber() 
 		{
 			return base.hasTableNumber();
 		}
@@ -951,7 +951,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class initial hash capacity.
 		/// </summary>
 		[HideFromJava]
-		protected internal  int  cne() 
+		protected internal  int  baseInitialCapacity() 
 		{
 			return base.initialCapacity();
 		}
@@ -964,7 +964,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class hash load factor.
 		/// </summary>
 		[HideFromJava]
-		protected internal  float  cnf() 
+		protected internal  float  baseLoadFactor() 
 		{
 			return base.loadFactor();
 		}
@@ -977,7 +977,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class maximum capacity for the join strategy within the per-table memory limit.
 		/// </summary>
 		[HideFromJava]
-		protected internal  int  cng( org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy,  int maxMemoryPerTable) 
+		protected internal  int  baseMaxCapacity( org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy,  int maxMemoryPerTable) 
 		{
 			return base.maxCapacity(joinStrategy, maxMemoryPerTable);
 		}
@@ -990,7 +990,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// Base class hash key column numbers.
 		/// </summary>
 		[HideFromJava]
-		protected internal  int[] cnh() 
+		protected internal  int[] baseHashKeyColumns() 
 		{
 			return base.hashKeyColumns();
 		}
@@ -1000,7 +1000,7 @@ namespace org.apache.derby.impl.sql.compile
 			((FromTable)this).setHashKeyColumns(columnNumbers);
 		}
 		[HideFromJava]
-		protected internal  void  cni( int[] columnNumbers) 
+		protected internal  void  baseSetHashKeyColumns( int[] columnNumbers) 
 		{
 			// Replaces the hash key columns with the given column numbers.
 			base.setHashKeyColumns(columnNumbers);
@@ -1011,7 +1011,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).feasibleJoinStrategy(predList, optimizer);
 		}
 		[HideFromJava]
-		protected internal  bool  cnj( org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList,  org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
+		protected internal  bool  baseFeasibleJoinStrategy( org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList,  org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
 		{
 			// Base class join strategy feasibility check.
 			return base.feasibleJoinStrategy(predList, optimizer);
@@ -1022,7 +1022,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).memoryUsageOK(rowCount, maxMemoryPerTable);
 		}
 		[HideFromJava]
-		protected internal  bool  cnk( double rowCount,  int maxMemoryPerTable) 
+		protected internal  bool  baseMemoryUsageOK( double rowCount,  int maxMemoryPerTable) 
 		{
 			// Base class memory check for the given row count and per-table memory limit.
 			return base.memoryUsageOK(rowCount, maxMemoryPerTable);
@@ -1033,7 +1033,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).legalJoinOrder((JBitSet)assignedTableMap);
 		}
 		[HideFromJava]
-		protected internal  bool  cnl( org.apache.derby.iapi.util.JBitSet assignedTableMap) 
+		protected internal  bool  baseLegalJoinOrder( org.apache.derby.iapi.util.JBitSet assignedTableMap) 
 		{
 			// Base class join-order legality for the tables already placed.
 			return base.legalJoinOrder(assignedTableMap);
@@ -1044,7 +1044,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getNumColumnsReturned();
 		}
 		[HideFromJava]
-		protected internal  int  cnm() 
+		protected internal  int  baseGetNumColumnsReturned() 
 		{
 			// Base class count of returned columns.
 			return base.getNumColumnsReturned();
@@ -1055,7 +1055,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).isTargetTable();
 		}
 		[HideFromJava]
-		protected internal  bool  cnn() 
+		protected internal  bool  baseIsTargetTable() 
 		{
 			// Base class isTargetTable.
 			return base.isTargetTable();
@@ -1066,7 +1066,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).isOneRowScan();
 		}
 		[HideFromJava]
-		protected internal  bool  cno() 
+		protected internal  bool  baseIsOneRowScan() 
 		{
 			// Base class isOneRowScan.
 			return base.isOneRowScan();
@@ -1077,7 +1077,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).uniqueJoin(predList);
 		}
 		[HideFromJava]
-		protected internal  double  cnp( org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList) 
+		protected internal  double  baseUniqueJoin( org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList) 
 		{
 			// Base class uniqueJoin selectivity for the predicate list.
 			return base.uniqueJoin(predList);
@@ -1088,7 +1088,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).cursorTargetTable();
 		}
 		[HideFromJava]
-		protected internal  bool  cnq() 
+		protected internal  bool  baseCursorTargetTable() 
 		{
 			// Base class cursorTargetTable.
 			return base.cursorTargetTable();
@@ -1099,7 +1099,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getCostEstimate(optimizer);
 		}
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  cnr( org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
+		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  baseGetCostEstimate( org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
 		{
 			// Base class cost estimate for the optimizer.
 			return base.getCostEstimate(optimizer);
@@ -1110,7 +1110,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getScratchCostEstimate(optimizer);
 		}
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  cns( org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
+		protected internal  org.apache.derby.iapi.sql.compile.CostEstimate  baseGetScratchCostEstimate( org.apache.derby.iapi.sql.compile.Optimizer optimizer) 
 		{
 			// Base class scratch cost estimate.
 			return base.getScratchCostEstimate(optimizer);
@@ -1121,7 +1121,7 @@ namespace org.apache.derby.impl.sql.compile
 			((FromTable)this).setCostEstimate(newCostEstimate);
 		}
 		[HideFromJava]
-		protected internal  void  cnt( org.apache.derby.iapi.sql.compile.CostEstimate newCostEstimate) 
+		protected internal  void  baseSetCostEstimate( org.apache.derby.iapi.sql.compile.CostEstimate newCostEstimate) 
 		{
 			// Base class setCostEstimate.
 			base.setCostEstimate(newCostEstimate);
@@ -1132,7 +1132,7 @@ namespace org.apache.derby.impl.sql.compile
 			((FromTable)this).assignCostEstimate(newCostEstimate);
 		}
 		[HideFromJava]
-		protected internal  void  cnu( org.apache.derby.iapi.sql.compile.CostEstimate newCostEstimate) 
+		protected internal  void  baseAssignCostEstimate( org.apache.derby.iapi.sql.compile.CostEstimate newCostEstimate) 
 		{
 			// Base class assignCostEstimate.
 			base.assignCostEstimate(newCostEstimate);
@@ -1143,7 +1143,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getResultColumnsForList(allTableName, inputColumns, tableName);
 		}
 		[HideFromJava]
-		protected internal  ResultColumnList  cnv( TableName allTableName,  ResultColumnList inputColumns,  TableName tableName) 
+		protected internal  ResultColumnList  baseGetResultColumnsForList( TableName allTableName,  ResultColumnList inputColumns,  TableName tableName) 
 		{
 			// Base class result columns for the list and table names.
 			return base.getResultColumnsForList(allTableName, inputColumns, tableName);
@@ -1154,7 +1154,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getExposedName();
 		}
 		[HideFromJava]
-		protected internal  string  cnw() 
+		protected internal  string  baseGetExposedName() 
 		{
 			// Base class exposed name.
 			return base.getExposedName();
@@ -1165,7 +1165,7 @@ namespace org.apache.derby.impl.sql.compile
 			((FromTable)this).setTableNumber(number);
 		}
 		[HideFromJava]
-		protected internal  void  cnx( int number) 
+		protected internal  void  baseSetTableNumber( int number) 
 		{
 			// Base class setTableNumber.
 			base.setTableNumber(number);
@@ -1176,7 +1176,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getTableName();
 		}
 		[HideFromJava]
-		protected internal  TableName  cny() 
+		protected internal  TableName  baseGetTableName() 
 		{
 			// Base class table name.
 			return base.getTableName();
@@ -1187,7 +1187,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getLevel();
 		}
 		[HideFromJava]
-		protected internal  int  cnz() 
+		protected internal  int  baseGetLevel() 
 		{
 			// Base class level.
 			return base.getLevel();
@@ -1198,7 +1198,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getSchemaDescriptor();
 		}
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.dictionary.SchemaDescriptor  coa() 
+		protected internal  org.apache.derby.iapi.sql.dictionary.SchemaDescriptor  baseGetSchemaDescriptor() 
 		{
 			// Base class schema descriptor.
 			return base.getSchemaDescriptor();
@@ -1209,7 +1209,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getSchemaDescriptor(tableName);
 		}
 		[HideFromJava]
-		protected internal  org.apache.derby.iapi.sql.dictionary.SchemaDescriptor  cob( TableName tableName) 
+		protected internal  org.apache.derby.iapi.sql.dictionary.SchemaDescriptor  baseGetSchemaDescriptor( TableName tableName) 
 		{
 			// Base class schema descriptor for the given table name.
 			return base.getSchemaDescriptor(tableName);
@@ -1220,7 +1220,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).isFlattenableJoinNode();
 		}
 		[HideFromJava]
-		protected internal  bool  coc() 
+		protected internal  bool  baseIsFlattenableJoinNode() 
 		{
 			// Base class isFlattenableJoinNode.
 			return base.isFlattenableJoinNode();
@@ -1231,7 +1231,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).LOJ_reorderable(numTables);
 		}
 		[HideFromJava]
-		protected internal  bool  cod( int numTables) 
+		protected internal  bool  baseLOJ_reorderable( int numTables) 
 		{
 			// Base class test for left outer join reordering.
 			return base.LOJ_reorderable(numTables);
@@ -1242,7 +1242,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).transformOuterJoins(predicateTree, numTables);
 		}
 		[HideFromJava]
-		protected internal  ResultSetNode  coe( ValueNode predicateTree,  int numTables) 
+		protected internal  ResultSetNode  baseTransformOuterJoins( ValueNode predicateTree,  int numTables) 
 		{
 			// Base class outer join transformation. The result may replace this node.
 			return base.transformOuterJoins(predicateTree, numTables);
@@ -1253,7 +1253,7 @@ namespace org.apache.derby.impl.sql.compile
 			((FromTable)this).fillInReferencedTableMap((JBitSet)tableMap);
 		}
 		[HideFromJava]
-		protected internal  void  cof( org.apache.derby.iapi.util.JBitSet tableMap) 
+		protected internal  void  baseFillInReferencedTableMap( org.apache.derby.iapi.util.JBitSet tableMap) 
 		{
 			// Sets bits for referenced tables in the given map.
 			base.fillInReferencedTableMap(tableMap);
@@ -1264,7 +1264,7 @@ namespace org.apache.derby.impl.sql.compile
 			((FromTable)this).markUpdatableByCursor(updateColumns);
 		}
 		[HideFromJava]
-		protected internal  void  cog( java.util.Vector updateColumns) 
+		protected internal  void  baseMarkUpdatableByCursor( java.util.Vector updateColumns) 
 		{
 			// Base class marking of the given columns as updatable by a cursor.
 			base.markUpdatableByCursor(updateColumns);
@@ -1275,7 +1275,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).flatten(columnList, outerPredicates, subqueries, groupByList);
 		}
 		[HideFromJava]
-		protected internal  FromList  coh( ResultColumnList columnList,  PredicateList outerPredicates,  SubqueryList subqueries,  GroupByList groupByList) 
+		protected internal  FromList  baseFlatten( ResultColumnList columnList,  PredicateList outerPredicates,  SubqueryList subqueries,  GroupByList groupByList) 
 		{
 			// Base class flatten. It returns the FROM list that takes this node's place.
 			return base.flatten(columnList, outerPredicates, subqueries, groupByList);
@@ -1286,7 +1286,7 @@ namespace org.apache.derby.impl.sql.compile
 			((FromTable)this).tellRowOrderingAboutConstantColumns(rowOrdering, predList);
 		}
 		[HideFromJava]
-		protected internal  void  coi( org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering,  org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList) 
+		protected internal  void  baseTellRowOrderingAboutConstantColumns( org.apache.derby.iapi.sql.compile.RowOrdering rowOrdering,  org.apache.derby.iapi.sql.compile.OptimizablePredicateList predList) 
 		{
 			// Base class handling of constant columns for the row ordering.
 			base.tellRowOrderingAboutConstantColumns(rowOrdering, predList);
@@ -1297,7 +1297,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).needsSpecialRCLBinding();
 		}
 		[HideFromJava]
-		protected internal  bool  coj() 
+		protected internal  bool  baseNeedsSpecialRCLBinding() 
 		{
 			// Base class needsSpecialRCLBinding.
 			return base.needsSpecialRCLBinding();
@@ -1308,7 +1308,7 @@ namespace org.apache.derby.impl.sql.compile
 			((FromTable)this).setOrigTableName(tableName);
 		}
 		[HideFromJava]
-		protected internal  void  cok( TableName tableName) 
+		protected internal  void  baseSetOrigTableName( TableName tableName) 
 		{
 			// Base class setOrigTableName.
 			base.setOrigTableName(tableName);
@@ -1319,7 +1319,7 @@ namespace org.apache.derby.impl.sql.compile
 			return ((FromTable)this).getOrigTableName();
 		}
 		[HideFromJava]
-		protected internal  TableName  col() 
+		protected internal  TableName  baseGetOrigTableName() 
 		{
 			// Base class getOrigTableName.
 			return base.getOrigTableName();
