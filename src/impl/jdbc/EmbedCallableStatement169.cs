@@ -21,7 +21,7 @@ namespace org.apache.derby.impl.jdbc
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public EmbedCallableStatement169(EmbedConnection ec, string str, int i1, int i2, int i3) : base(ec, str, i1, i2, i3)
+		public EmbedCallableStatement169(EmbedConnection conn, string sql, int resultSetType, int resultSetConcurrency, int resultSetHoldability) : base(conn, sql, resultSetType, resultSetConcurrency, resultSetHoldability)
 		{
 			// Keeps the new instance reachable until the base constructor has fully returned, so
 			// the collector cannot finalize it while it is still being set up. Removing this would
@@ -35,7 +35,7 @@ namespace org.apache.derby.impl.jdbc
 		/// attribute sits on every override below for the same reason.
 		/// </summary>
 		[HideFromJava]
-		public override java.math.BigDecimal getBigDecimal(int a, int b)
+		public override java.math.BigDecimal getBigDecimal(int parameterIndex, int scale)
 		{
 			// The message is the declaring type's method signature in JVM descriptor form: the
 			// parameter types sit in parentheses and the return type follows. Here "(II)" is two
@@ -46,13 +46,13 @@ namespace org.apache.derby.impl.jdbc
 		}
 
 		[HideFromJava]
-		public override java.math.BigDecimal getBigDecimal(int a)
+		public override java.math.BigDecimal getBigDecimal(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getBigDecimal(I)Ljava.math.BigDecimal;");
 		}
 
 		[HideFromJava]
-		public override object getObject(int a, java.util.Map b)
+		public override object getObject(int parameterIndex, java.util.Map map)
 		{
 			// The index-based getObject with a type map throws here as well. A caller that passes
 			// a type map gets this error, not a mapped value.
@@ -60,13 +60,13 @@ namespace org.apache.derby.impl.jdbc
 		}
 
 		[HideFromJava]
-		public override java.sql.Ref getRef(int a)
+		public override java.sql.Ref getRef(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getRef(I)Ljava.sql.Ref;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Array getArray(int a)
+		public override java.sql.Array getArray(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getArray(I)Ljava.sql.Array;");
 		}
@@ -77,7 +77,7 @@ namespace org.apache.derby.impl.jdbc
 		/// overloads.
 		/// </summary>
 		[HideFromJava]
-		public override void registerOutParameter(string a, int b)
+		public override void registerOutParameter(string parameterName, int sqlType)
 		{
 			// Descriptor "(Ljava.lang.String;I)V" is a string name plus an int SQL type, returning
 			// nothing.
@@ -85,13 +85,13 @@ namespace org.apache.derby.impl.jdbc
 		}
 
 		[HideFromJava]
-		public override void registerOutParameter(string a, int b, int c)
+		public override void registerOutParameter(string parameterName, int sqlType, int scale)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.registerOutParameter(Ljava.lang.String;II)V");
 		}
 
 		[HideFromJava]
-		public override void registerOutParameter(string a, int b, string c)
+		public override void registerOutParameter(string parameterName, int sqlType, string typeName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.registerOutParameter(Ljava.lang.String;ILjava.lang.String;)V");
 		}
@@ -102,121 +102,121 @@ namespace org.apache.derby.impl.jdbc
 		/// parameter slot is touched.
 		/// </summary>
 		[HideFromJava]
-		public override void setNull(string a, int b)
+		public override void setNull(string parameterName, int sqlType)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setNull(Ljava.lang.String;I)V");
 		}
 
 		[HideFromJava]
-		public override void setBoolean(string a, bool b)
+		public override void setBoolean(string parameterName, bool x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBoolean(Ljava.lang.String;Z)V");
 		}
 
 		[HideFromJava]
-		public override void setByte(string a, byte b)
+		public override void setByte(string parameterName, byte x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setByte(Ljava.lang.String;B)V");
 		}
 
 		[HideFromJava]
-		public override void setShort(string a, short b)
+		public override void setShort(string parameterName, short x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setShort(Ljava.lang.String;S)V");
 		}
 
 		[HideFromJava]
-		public override void setInt(string a, int b)
+		public override void setInt(string parameterName, int x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setInt(Ljava.lang.String;I)V");
 		}
 
 		[HideFromJava]
-		public override void setLong(string a, long b)
+		public override void setLong(string parameterName, long x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setLong(Ljava.lang.String;J)V");
 		}
 
 		[HideFromJava]
-		public override void setFloat(string a, float b)
+		public override void setFloat(string parameterName, float x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setFloat(Ljava.lang.String;F)V");
 		}
 
 		[HideFromJava]
-		public override void setDouble(string a, double b)
+		public override void setDouble(string parameterName, double x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setDouble(Ljava.lang.String;D)V");
 		}
 
 		[HideFromJava]
-		public override void setBigDecimal(string a, java.math.BigDecimal b)
+		public override void setBigDecimal(string parameterName, java.math.BigDecimal x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBigDecimal(Ljava.lang.String;Ljava.math.BigDecimal;)V");
 		}
 
 		[HideFromJava]
-		public override void setString(string a, string b)
+		public override void setString(string parameterName, string x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setString(Ljava.lang.String;Ljava.lang.String;)V");
 		}
 
 		[HideFromJava]
-		public override void setBytes(string a, byte[] b)
+		public override void setBytes(string parameterName, byte[] x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBytes(Ljava.lang.String;[B)V");
 		}
 
 		[HideFromJava]
-		public override void setDate(string a, java.sql.Date b)
+		public override void setDate(string parameterName, java.sql.Date x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setDate(Ljava.lang.String;Ljava.sql.Date;)V");
 		}
 
 		[HideFromJava]
-		public override void setTime(string a, java.sql.Time b)
+		public override void setTime(string parameterName, java.sql.Time x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setTime(Ljava.lang.String;Ljava.sql.Time;)V");
 		}
 
 		[HideFromJava]
-		public override void setTimestamp(string a, java.sql.Timestamp b)
+		public override void setTimestamp(string parameterName, java.sql.Timestamp x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setTimestamp(Ljava.lang.String;Ljava.sql.Timestamp;)V");
 		}
 
 		[HideFromJava]
-		public override void setAsciiStream(string a, java.io.InputStream b, int c)
+		public override void setAsciiStream(string parameterName, java.io.InputStream x, int length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setAsciiStream(Ljava.lang.String;Ljava.io.InputStream;I)V");
 		}
 
 		[HideFromJava]
-		public override void setBinaryStream(string a, java.io.InputStream b, int c)
+		public override void setBinaryStream(string parameterName, java.io.InputStream x, int length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBinaryStream(Ljava.lang.String;Ljava.io.InputStream;I)V");
 		}
 
 		[HideFromJava]
-		public override void setObject(string a, object b, int c, int d)
+		public override void setObject(string parameterName, object x, int targetSqlType, int scale)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setObject(Ljava.lang.String;Ljava.lang.Object;II)V");
 		}
 
 		[HideFromJava]
-		public override void setObject(string a, object b, int c)
+		public override void setObject(string parameterName, object x, int targetSqlType)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setObject(Ljava.lang.String;Ljava.lang.Object;I)V");
 		}
 
 		[HideFromJava]
-		public override void setObject(string a, object b)
+		public override void setObject(string parameterName, object x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setObject(Ljava.lang.String;Ljava.lang.Object;)V");
 		}
 
 		[HideFromJava]
-		public override void setCharacterStream(string a, java.io.Reader b, int c)
+		public override void setCharacterStream(string parameterName, java.io.Reader x, int length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setCharacterStream(Ljava.lang.String;Ljava.io.Reader;I)V");
 		}
@@ -226,25 +226,25 @@ namespace org.apache.derby.impl.jdbc
 		/// it, the message would be the same as the one for the two-argument overload above.
 		/// </summary>
 		[HideFromJava]
-		public override void setDate(string a, java.sql.Date b, java.util.Calendar c)
+		public override void setDate(string parameterName, java.sql.Date x, java.util.Calendar cal)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setDate(Ljava.lang.String;Ljava.sql.Date;Ljava.util.Calendar;)V");
 		}
 
 		[HideFromJava]
-		public override void setTime(string a, java.sql.Time b, java.util.Calendar c)
+		public override void setTime(string parameterName, java.sql.Time x, java.util.Calendar cal)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setTime(Ljava.lang.String;Ljava.sql.Time;Ljava.util.Calendar;)V");
 		}
 
 		[HideFromJava]
-		public override void setTimestamp(string a, java.sql.Timestamp b, java.util.Calendar c)
+		public override void setTimestamp(string parameterName, java.sql.Timestamp x, java.util.Calendar cal)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setTimestamp(Ljava.lang.String;Ljava.sql.Timestamp;Ljava.util.Calendar;)V");
 		}
 
 		[HideFromJava]
-		public override void setNull(string a, int b, string c)
+		public override void setNull(string parameterName, int sqlType, string typeName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setNull(Ljava.lang.String;ILjava.lang.String;)V");
 		}
@@ -254,133 +254,133 @@ namespace org.apache.derby.impl.jdbc
 		/// name never returns a value, not even null.
 		/// </summary>
 		[HideFromJava]
-		public override string getString(string a)
+		public override string getString(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getString(Ljava.lang.String;)Ljava.lang.String;");
 		}
 
 		[HideFromJava]
-		public override bool getBoolean(string a)
+		public override bool getBoolean(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getBoolean(Ljava.lang.String;)Z");
 		}
 
 		[HideFromJava]
-		public override byte getByte(string a)
+		public override byte getByte(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getByte(Ljava.lang.String;)B");
 		}
 
 		[HideFromJava]
-		public override short getShort(string a)
+		public override short getShort(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getShort(Ljava.lang.String;)S");
 		}
 
 		[HideFromJava]
-		public override int getInt(string a)
+		public override int getInt(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getInt(Ljava.lang.String;)I");
 		}
 
 		[HideFromJava]
-		public override long getLong(string a)
+		public override long getLong(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getLong(Ljava.lang.String;)J");
 		}
 
 		[HideFromJava]
-		public override float getFloat(string a)
+		public override float getFloat(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getFloat(Ljava.lang.String;)F");
 		}
 
 		[HideFromJava]
-		public override double getDouble(string a)
+		public override double getDouble(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getDouble(Ljava.lang.String;)D");
 		}
 
 		[HideFromJava]
-		public override byte[] getBytes(string a)
+		public override byte[] getBytes(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getBytes(Ljava.lang.String;)[B");
 		}
 
 		[HideFromJava]
-		public override java.sql.Date getDate(string a)
+		public override java.sql.Date getDate(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getDate(Ljava.lang.String;)Ljava.sql.Date;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Time getTime(string a)
+		public override java.sql.Time getTime(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getTime(Ljava.lang.String;)Ljava.sql.Time;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Timestamp getTimestamp(string a)
+		public override java.sql.Timestamp getTimestamp(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getTimestamp(Ljava.lang.String;)Ljava.sql.Timestamp;");
 		}
 
 		[HideFromJava]
-		public override object getObject(string a)
+		public override object getObject(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getObject(Ljava.lang.String;)Ljava.lang.Object;");
 		}
 
 		[HideFromJava]
-		public override java.math.BigDecimal getBigDecimal(string a)
+		public override java.math.BigDecimal getBigDecimal(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getBigDecimal(Ljava.lang.String;)Ljava.math.BigDecimal;");
 		}
 
 		[HideFromJava]
-		public override object getObject(string a, java.util.Map b)
+		public override object getObject(string parameterName, java.util.Map map)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getObject(Ljava.lang.String;Ljava.util.Map;)Ljava.lang.Object;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Ref getRef(string a)
+		public override java.sql.Ref getRef(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getRef(Ljava.lang.String;)Ljava.sql.Ref;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Blob getBlob(string a)
+		public override java.sql.Blob getBlob(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getBlob(Ljava.lang.String;)Ljava.sql.Blob;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Clob getClob(string a)
+		public override java.sql.Clob getClob(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getClob(Ljava.lang.String;)Ljava.sql.Clob;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Array getArray(string a)
+		public override java.sql.Array getArray(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getArray(Ljava.lang.String;)Ljava.sql.Array;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Date getDate(string a, java.util.Calendar b)
+		public override java.sql.Date getDate(string parameterName, java.util.Calendar cal)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getDate(Ljava.lang.String;Ljava.util.Calendar;)Ljava.sql.Date;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Time getTime(string a, java.util.Calendar b)
+		public override java.sql.Time getTime(string parameterName, java.util.Calendar cal)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getTime(Ljava.lang.String;Ljava.util.Calendar;)Ljava.sql.Time;");
 		}
 
 		[HideFromJava]
-		public override java.sql.Timestamp getTimestamp(string a, java.util.Calendar b)
+		public override java.sql.Timestamp getTimestamp(string parameterName, java.util.Calendar cal)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getTimestamp(Ljava.lang.String;Ljava.util.Calendar;)Ljava.sql.Timestamp;");
 		}
@@ -391,25 +391,25 @@ namespace org.apache.derby.impl.jdbc
 		/// index or by name.
 		/// </summary>
 		[HideFromJava]
-		public override java.sql.RowId getRowId(int a)
+		public override java.sql.RowId getRowId(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getRowId(I)Ljava.sql.RowId;");
 		}
 
 		[HideFromJava]
-		public override java.sql.RowId getRowId(string a)
+		public override java.sql.RowId getRowId(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getRowId(Ljava.lang.String;)Ljava.sql.RowId;");
 		}
 
 		[HideFromJava]
-		public override void setRowId(string a, java.sql.RowId b)
+		public override void setRowId(string parameterName, java.sql.RowId x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setRowId(Ljava.lang.String;Ljava.sql.RowId;)V");
 		}
 
 		[HideFromJava]
-		public override void setNString(string a, string b)
+		public override void setNString(string parameterName, string x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setNString(Ljava.lang.String;Ljava.lang.String;)V");
 		}
@@ -419,169 +419,169 @@ namespace org.apache.derby.impl.jdbc
 		/// down leave the length entry out completely.
 		/// </summary>
 		[HideFromJava]
-		public override void setNCharacterStream(string a, java.io.Reader b, long c)
+		public override void setNCharacterStream(string parameterName, java.io.Reader x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setNCharacterStream(Ljava.lang.String;Ljava.io.Reader;J)V");
 		}
 
 		[HideFromJava]
-		public override void setNClob(string a, java.sql.NClob b)
+		public override void setNClob(string parameterName, java.sql.NClob x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setNClob(Ljava.lang.String;Ljava.sql.NClob;)V");
 		}
 
 		[HideFromJava]
-		public override void setClob(string a, java.io.Reader b, long c)
+		public override void setClob(string parameterName, java.io.Reader x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setClob(Ljava.lang.String;Ljava.io.Reader;J)V");
 		}
 
 		[HideFromJava]
-		public override void setBlob(string a, java.io.InputStream b, long c)
+		public override void setBlob(string parameterName, java.io.InputStream x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBlob(Ljava.lang.String;Ljava.io.InputStream;J)V");
 		}
 
 		[HideFromJava]
-		public override void setNClob(string a, java.io.Reader b, long c)
+		public override void setNClob(string parameterName, java.io.Reader x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setNClob(Ljava.lang.String;Ljava.io.Reader;J)V");
 		}
 
 		[HideFromJava]
-		public override java.sql.NClob getNClob(int a)
+		public override java.sql.NClob getNClob(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getNClob(I)Ljava.sql.NClob;");
 		}
 
 		[HideFromJava]
-		public override java.sql.NClob getNClob(string a)
+		public override java.sql.NClob getNClob(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getNClob(Ljava.lang.String;)Ljava.sql.NClob;");
 		}
 
 		[HideFromJava]
-		public override void setSQLXML(string a, java.sql.SQLXML b)
+		public override void setSQLXML(string parameterName, java.sql.SQLXML x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setSQLXML(Ljava.lang.String;Ljava.sql.SQLXML;)V");
 		}
 
 		[HideFromJava]
-		public override java.sql.SQLXML getSQLXML(int a)
+		public override java.sql.SQLXML getSQLXML(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getSQLXML(I)Ljava.sql.SQLXML;");
 		}
 
 		[HideFromJava]
-		public override java.sql.SQLXML getSQLXML(string a)
+		public override java.sql.SQLXML getSQLXML(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getSQLXML(Ljava.lang.String;)Ljava.sql.SQLXML;");
 		}
 
 		[HideFromJava]
-		public override string getNString(int a)
+		public override string getNString(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getNString(I)Ljava.lang.String;");
 		}
 
 		[HideFromJava]
-		public override string getNString(string a)
+		public override string getNString(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getNString(Ljava.lang.String;)Ljava.lang.String;");
 		}
 
 		[HideFromJava]
-		public override java.io.Reader getNCharacterStream(int a)
+		public override java.io.Reader getNCharacterStream(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getNCharacterStream(I)Ljava.io.Reader;");
 		}
 
 		[HideFromJava]
-		public override java.io.Reader getNCharacterStream(string a)
+		public override java.io.Reader getNCharacterStream(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getNCharacterStream(Ljava.lang.String;)Ljava.io.Reader;");
 		}
 
 		[HideFromJava]
-		public override java.io.Reader getCharacterStream(int a)
+		public override java.io.Reader getCharacterStream(int parameterIndex)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getCharacterStream(I)Ljava.io.Reader;");
 		}
 
 		[HideFromJava]
-		public override java.io.Reader getCharacterStream(string a)
+		public override java.io.Reader getCharacterStream(string parameterName)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getCharacterStream(Ljava.lang.String;)Ljava.io.Reader;");
 		}
 
 		[HideFromJava]
-		public override void setBlob(string a, java.sql.Blob b)
+		public override void setBlob(string parameterName, java.sql.Blob x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBlob(Ljava.lang.String;Ljava.sql.Blob;)V");
 		}
 
 		[HideFromJava]
-		public override void setClob(string a, java.sql.Clob b)
+		public override void setClob(string parameterName, java.sql.Clob x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setClob(Ljava.lang.String;Ljava.sql.Clob;)V");
 		}
 
 		[HideFromJava]
-		public override void setAsciiStream(string a, java.io.InputStream b, long c)
+		public override void setAsciiStream(string parameterName, java.io.InputStream x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setAsciiStream(Ljava.lang.String;Ljava.io.InputStream;J)V");
 		}
 
 		[HideFromJava]
-		public override void setBinaryStream(string a, java.io.InputStream b, long c)
+		public override void setBinaryStream(string parameterName, java.io.InputStream x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBinaryStream(Ljava.lang.String;Ljava.io.InputStream;J)V");
 		}
 
 		[HideFromJava]
-		public override void setCharacterStream(string a, java.io.Reader b, long c)
+		public override void setCharacterStream(string parameterName, java.io.Reader x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setCharacterStream(Ljava.lang.String;Ljava.io.Reader;J)V");
 		}
 
 		[HideFromJava]
-		public override void setAsciiStream(string a, java.io.InputStream b)
+		public override void setAsciiStream(string parameterName, java.io.InputStream x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setAsciiStream(Ljava.lang.String;Ljava.io.InputStream;)V");
 		}
 
 		[HideFromJava]
-		public override void setBinaryStream(string a, java.io.InputStream b)
+		public override void setBinaryStream(string parameterName, java.io.InputStream x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBinaryStream(Ljava.lang.String;Ljava.io.InputStream;)V");
 		}
 
 		[HideFromJava]
-		public override void setCharacterStream(string a, java.io.Reader b)
+		public override void setCharacterStream(string parameterName, java.io.Reader x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setCharacterStream(Ljava.lang.String;Ljava.io.Reader;)V");
 		}
 
 		[HideFromJava]
-		public override void setNCharacterStream(string a, java.io.Reader b)
+		public override void setNCharacterStream(string parameterName, java.io.Reader x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setNCharacterStream(Ljava.lang.String;Ljava.io.Reader;)V");
 		}
 
 		[HideFromJava]
-		public override void setClob(string a, java.io.Reader b)
+		public override void setClob(string parameterName, java.io.Reader x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setClob(Ljava.lang.String;Ljava.io.Reader;)V");
 		}
 
 		[HideFromJava]
-		public override void setBlob(string a, java.io.InputStream b)
+		public override void setBlob(string parameterName, java.io.InputStream x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setBlob(Ljava.lang.String;Ljava.io.InputStream;)V");
 		}
 
 		[HideFromJava]
-		public override void setNClob(string a, java.io.Reader b)
+		public override void setNClob(string parameterName, java.io.Reader x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.setNClob(Ljava.lang.String;Ljava.io.Reader;)V");
 		}
@@ -591,13 +591,13 @@ namespace org.apache.derby.impl.jdbc
 		/// retrieval is never available from this type.
 		/// </summary>
 		[HideFromJava]
-		public override object getObject(int a, java.lang.Class b)
+		public override object getObject(int parameterIndex, java.lang.Class iface)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getObject(ILjava.lang.Class;)Ljava.lang.Object;");
 		}
 
 		[HideFromJava]
-		public override object getObject(string a, java.lang.Class b)
+		public override object getObject(string parameterName, java.lang.Class iface)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedCallableStatement.getObject(Ljava.lang.String;Ljava.lang.Class;)Ljava.lang.Object;");
 		}
@@ -608,14 +608,14 @@ namespace org.apache.derby.impl.jdbc
 		/// Keep that declaring type in the message when you edit these methods.
 		/// </summary>
 		[HideFromJava]
-		public override object unwrap(java.lang.Class a)
+		public override object unwrap(java.lang.Class iface)
 		{
 			// unwrap throws, so no wrapper lookup through this statement ever yields an object.
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.unwrap(Ljava.lang.Class;)Ljava.lang.Object;");
 		}
 
 		[HideFromJava]
-		public override bool isWrapperFor(java.lang.Class a)
+		public override bool isWrapperFor(java.lang.Class iface)
 		{
 			// isWrapperFor throws instead of returning false. A caller that probes for a wrapper
 			// gets an error, not a negative answer.
@@ -643,19 +643,19 @@ namespace org.apache.derby.impl.jdbc
 		/// a caller might expect to work when the other index-based setters do.
 		/// </summary>
 		[HideFromJava]
-		public override void setBigDecimal(int a, java.math.BigDecimal b)
+		public override void setBigDecimal(int parameterIndex, java.math.BigDecimal x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setBigDecimal(ILjava.math.BigDecimal;)V");
 		}
 
 		[HideFromJava]
-		public override void setRef(int a, java.sql.Ref b)
+		public override void setRef(int parameterIndex, java.sql.Ref x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setRef(ILjava.sql.Ref;)V");
 		}
 
 		[HideFromJava]
-		public override void setArray(int a, java.sql.Array b)
+		public override void setArray(int parameterIndex, java.sql.Array x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setArray(ILjava.sql.Array;)V");
 		}
@@ -671,49 +671,49 @@ namespace org.apache.derby.impl.jdbc
 		}
 
 		[HideFromJava]
-		public override void setRowId(int a, java.sql.RowId b)
+		public override void setRowId(int parameterIndex, java.sql.RowId x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setRowId(ILjava.sql.RowId;)V");
 		}
 
 		[HideFromJava]
-		public override void setNString(int a, string b)
+		public override void setNString(int parameterIndex, string x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setNString(ILjava.lang.String;)V");
 		}
 
 		[HideFromJava]
-		public override void setNCharacterStream(int a, java.io.Reader b, long c)
+		public override void setNCharacterStream(int parameterIndex, java.io.Reader x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setNCharacterStream(ILjava.io.Reader;J)V");
 		}
 
 		[HideFromJava]
-		public override void setNClob(int a, java.sql.NClob b)
+		public override void setNClob(int parameterIndex, java.sql.NClob x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setNClob(ILjava.sql.NClob;)V");
 		}
 
 		[HideFromJava]
-		public override void setNClob(int a, java.io.Reader b, long c)
+		public override void setNClob(int parameterIndex, java.io.Reader x, long length)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setNClob(ILjava.io.Reader;J)V");
 		}
 
 		[HideFromJava]
-		public override void setSQLXML(int a, java.sql.SQLXML b)
+		public override void setSQLXML(int parameterIndex, java.sql.SQLXML x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setSQLXML(ILjava.sql.SQLXML;)V");
 		}
 
 		[HideFromJava]
-		public override void setNCharacterStream(int a, java.io.Reader b)
+		public override void setNCharacterStream(int parameterIndex, java.io.Reader x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setNCharacterStream(ILjava.io.Reader;)V");
 		}
 
 		[HideFromJava]
-		public override void setNClob(int a, java.io.Reader b)
+		public override void setNClob(int parameterIndex, java.io.Reader x)
 		{
 			throw new AbstractMethodError("org.apache.derby.impl.jdbc.EmbedPreparedStatement.setNClob(ILjava.io.Reader;)V");
 		}
