@@ -1,4 +1,5 @@
 using IKVM.Attributes;
+using org.apache.derby.iapi.services.classfile;
 using org.apache.derby.iapi.services.compiler;
 using System.Runtime.CompilerServices;
 
@@ -43,7 +44,7 @@ namespace org.apache.derby.impl.sql.compile
 			// The four values pushed before this call (child result set, result set number, row
 			// count, estimated cost) are its four arguments, so their order must match the factory
 			// method's parameter order.
-			mb.callMethod((short)185, (string)null, "getMaterializedResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 4);
+			mb.callMethod(VMOpcode.INVOKEINTERFACE, (string)null, "getMaterializedResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 4);
 		}
 	}
 }

@@ -62,7 +62,7 @@ namespace org.apache.derby.impl.sql.compile
 			mb.push(this.normalizeForUpdate);
 			// The final 6 is the argument count and must match the number of values pushed after
 			// the factory expression.
-			mb.callMethod((short)185, (string)null, "getNormalizeResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 6);
+			mb.callMethod(global::org.apache.derby.iapi.services.classfile.VMOpcode.INVOKEINTERFACE, (string)null, "getNormalizeResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 6);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

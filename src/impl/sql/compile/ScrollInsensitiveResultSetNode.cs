@@ -62,17 +62,17 @@ namespace org.apache.derby.impl.sql.compile
 			"org.apache.derby.iapi.error.StandardException"})]
 		protected internal override void generate(global::org.apache.derby.impl.sql.compile.ActivationClassBuilder acb, org.apache.derby.iapi.services.compiler.MethodBuilder mb)
 		{
-			// The result set number has to be assigned before line 45 pushes resultSetNumber.
+			// The result set number has to be assigned before resultSetNumber is pushed below.
 			// Otherwise the call would receive whatever value the field held before.
 			assignResultSetNumber();
-			// This node adds no cost of its own. The row count and cost passed at lines 49 and 50
+			// This node adds no cost of its own. The row count and cost passed below
 			// are taken straight from the child's final estimate, so the child must already be
 			// optimized when generate runs.
 			costEstimate = childResult.getFinalCostEstimate();
 			// This registers the description of the result columns as a saved item of the
 			// activation class. The returned index is not passed to the factory call below.
 			acb.addItem(makeResultDescription());
-			// The result set factory is the receiver of the interface call at line 51, so it must
+			// The result set factory is the receiver of the interface call at the end, so it must
 			// be pushed before any of the seven arguments.
 			acb.pushGetResultSetFactoryExpression(mb);
 			// The child writes the code that builds its own result set, and that result set
@@ -89,19 +89,19 @@ namespace org.apache.derby.impl.sql.compile
 			// The activation is pushed here only as the receiver for getScrollable. It is consumed
 			// by that call and is not an argument of its own.
 			mb.pushThis(); //arg 5
-			// Opcode 182 is the JVM invokevirtual instruction. getScrollable takes no arguments
+			// getScrollable takes no arguments
 			// and leaves a boolean on the stack, which becomes the fifth argument.
-			mb.callMethod((short)182, "org.apache.derby.impl.sql.execute.BaseActivation", "getScrollable", "boolean", 0);
+			mb.callMethod(org.apache.derby.iapi.services.classfile.VMOpcode.INVOKEVIRTUAL, "org.apache.derby.impl.sql.execute.BaseActivation", "getScrollable", "boolean", 0);
             // The sixth argument is the estimated row count from the child's cost, pushed as a
             // double.
             mb.push(costEstimate.rowCount());
 			// The seventh argument is the estimated cost from the same estimate.
 			mb.push(costEstimate.getEstimatedCost());
-			// Opcode 185 is the JVM invokeinterface instruction. The null class means the
-			// receiver's type is taken from the factory pushed at line 42. The argument count of 7
-			// must match lines 43 to 50 exactly, so adding or removing a push means changing this
+			// The null class means the
+			// receiver's type is taken from the factory pushed first. The argument count of 7
+			// must match the seven arguments pushed above, so adding or removing a push means changing this
 			// number too.
-			mb.callMethod((short)185, (string)null, "getScrollInsensitiveResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 7);
+			mb.callMethod(org.apache.derby.iapi.services.classfile.VMOpcode.INVOKEINTERFACE, (string)null, "getScrollInsensitiveResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 7);
 		}
 
 		/// <summary>

@@ -28,8 +28,7 @@ namespace org.apache.derby.impl.sql.compile
 		internal bool topTableConstructor;
 
 		/// <summary>
-		/// Plan-map actions. optimizeIt passes the value of ADD_PLAN to updateBestPlanMap as a
-		/// literal.
+		/// Plan-map actions; optimizeIt passes ADD_PLAN to updateBestPlanMap.
 		/// </summary>
 		[HideFromReflection]
 		protected internal const short REMOVE_PLAN = 0;
@@ -175,7 +174,7 @@ namespace org.apache.derby.impl.sql.compile
 				}
 				// The wrapper is built over a project-restrict of the current top, which is this
 				// union or the normalizer above it.
-				resultSetNode = (org.apache.derby.impl.sql.compile.ResultSetNode)getNodeFactory().getNode(124, ((org.apache.derby.impl.sql.compile.FromTable)resultSetNode).genProjectRestrict(), java.lang.Boolean.FALSE, tableProperties, getContextManager());
+				resultSetNode = (org.apache.derby.impl.sql.compile.ResultSetNode)getNodeFactory().getNode(org.apache.derby.iapi.sql.compile.C_NodeTypes.DISTINCT_NODE, ((org.apache.derby.impl.sql.compile.FromTable)resultSetNode).genProjectRestrict(), java.lang.Boolean.FALSE, tableProperties, getContextManager());
 				((org.apache.derby.impl.sql.compile.FromTable)resultSetNode).setTableNumber(tableNumber);
 				resultSetNode.setReferencedTableMap((org.apache.derby.iapi.util.JBitSet)referencedTableMap.clone());
 				// Duplicate removal now lives in the wrapper, so the union itself is marked as
@@ -186,7 +185,7 @@ namespace org.apache.derby.impl.sql.compile
 			// applies to the rows that leave the whole subtree.
 			if (orderByList != null)
 			{
-				resultSetNode = (org.apache.derby.impl.sql.compile.ResultSetNode)getNodeFactory().getNode(140, resultSetNode, orderByList, tableProperties, getContextManager());
+				resultSetNode = (org.apache.derby.impl.sql.compile.ResultSetNode)getNodeFactory().getNode(org.apache.derby.iapi.sql.compile.C_NodeTypes.ORDER_BY_NODE, resultSetNode, orderByList, tableProperties, getContextManager());
 			}
 			return resultSetNode;
 		}
@@ -268,7 +267,7 @@ namespace org.apache.derby.impl.sql.compile
                     }
                 }
             }
-            ((org.apache.derby.impl.sql.compile.TableOperatorNode)this).updateBestPlanMap((short)1, this);
+            ((org.apache.derby.impl.sql.compile.TableOperatorNode)this).updateBestPlanMap(ADD_PLAN, this);
             // The results of optimizeSource replace leftResultSet and rightResultSet, so later
             // steps see whatever node it hands back.
             leftResultSet = ((org.apache.derby.impl.sql.compile.TableOperatorNode)this).optimizeSource(optimizer, leftResultSet, getLeftOptPredicateList(), outerCost);
@@ -425,7 +424,7 @@ namespace org.apache.derby.impl.sql.compile
             mb.push(resultSetNumber);
             mb.push(costEstimate.rowCount());
             mb.push(costEstimate.getEstimatedCost());
-            mb.callMethod((short)185, null, "getUnionResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 5);
+            mb.callMethod(org.apache.derby.iapi.services.classfile.VMOpcode.INVOKEINTERFACE, null, "getUnionResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 5);
         }
 
         [HideFromJava]
