@@ -23,11 +23,10 @@ namespace org.apache.derby.iapi.types
 		{
 			// A supplied holder is overwritten in place and returned, so callers reusing it see
 			// the new value; only a null holder causes a new BigIntegerDecimal.
-			NumberDataValue a = ndv;
-			if (a == null)
-				a = new BigIntegerDecimal();
-			a.setValue(l);
-			return a;
+			if (ndv == null)
+				ndv = new BigIntegerDecimal();
+			ndv.setValue(l);
+			return ndv;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -47,7 +46,7 @@ namespace org.apache.derby.iapi.types
 			// anything to null.
 			if (ndv == null)
 				return new BigIntegerDecimal();
-			((org.apache.derby.iapi.types.DataValueDescriptor) ndv).setToNull();
+			ndv.setToNull();
 			return ndv;
 		}
 	}

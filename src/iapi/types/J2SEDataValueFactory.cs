@@ -34,8 +34,7 @@ namespace org.apache.derby.iapi.types
 			{
 				previous = new SQLDecimal();
 			}
-			java.lang.Number number = value;
-			previous.setValue(number);
+			previous.setValue(value);
 			return previous;
 		}
 

@@ -201,7 +201,7 @@ namespace org.apache.derby.impl.sql.compile
 			finalCostEstimate = getNewCostEstimate();
 			// Cost is the plain sum of both children. Row counts come from the INTERSECT/EXCEPT
 			// formulas, so the cost ignores the work of matching rows.
-			finalCostEstimate.setCost(leftCE.getEstimatedCost() + rightCE.getEstimatedCost(), (double) getRowCountEstimate(leftCE.rowCount(), rightCE.rowCount()), (double) getSingleScanRowCountEstimate(leftCE.singleScanRowCount(), rightCE.singleScanRowCount()));
+			finalCostEstimate.setCost(leftCE.getEstimatedCost() + rightCE.getEstimatedCost(), getRowCountEstimate(leftCE.rowCount(), rightCE.rowCount()), getSingleScanRowCountEstimate(leftCE.singleScanRowCount(), rightCE.singleScanRowCount()));
 			return finalCostEstimate;
 		}
 
@@ -369,7 +369,7 @@ namespace org.apache.derby.impl.sql.compile
 			CostEstimate costEstimate = getCostEstimate(optimizer);
 			CostEstimate leftCE = leftResultSet.getCostEstimate();
 			CostEstimate rightCE = rightResultSet.getCostEstimate();
-			costEstimate.setCost(leftCE.getEstimatedCost() + rightCE.getEstimatedCost(), (double) getRowCountEstimate((double) leftCE.rowCount(), (double) rightCE.rowCount()), (double) getSingleScanRowCountEstimate((double) leftCE.singleScanRowCount(), (double) rightCE.singleScanRowCount()));
+			costEstimate.setCost(leftCE.getEstimatedCost() + rightCE.getEstimatedCost(), getRowCountEstimate(leftCE.rowCount(), rightCE.rowCount()), getSingleScanRowCountEstimate(leftCE.singleScanRowCount(), rightCE.singleScanRowCount()));
 			return costEstimate;
 		}
 
@@ -470,7 +470,7 @@ namespace org.apache.derby.impl.sql.compile
 			// The 10 counts the arguments: left, right, activation, result set number, row count,
 			// cost, operation code, ALL, column array, direction array. The factory pushed first
 			// is the receiver, not an argument, so it is not counted.
-			mb.callMethod(VMOpcode.INVOKEINTERFACE, (string) null, "getSetOpResultSet", ClassName.NoPutResultSet, 10);
+			mb.callMethod(VMOpcode.INVOKEINTERFACE, null, "getSetOpResultSet", ClassName.NoPutResultSet, 10);
 		}
 
 		internal override string getOperatorName()

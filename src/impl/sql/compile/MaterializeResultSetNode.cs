@@ -44,7 +44,7 @@ namespace org.apache.derby.impl.sql.compile
 			// The four values pushed before this call (child result set, result set number, row
 			// count, estimated cost) are its four arguments, so their order must match the factory
 			// method's parameter order.
-			mb.callMethod(VMOpcode.INVOKEINTERFACE, (string)null, "getMaterializedResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 4);
+			mb.callMethod(VMOpcode.INVOKEINTERFACE, null, "getMaterializedResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 4);
 		}
 	}
 }

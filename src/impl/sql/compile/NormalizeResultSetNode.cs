@@ -1,18 +1,18 @@
 namespace org.apache.derby.impl.sql.compile
 {
-	[global::IKVM.Attributes.SourceFile((string)null)]
+	[global::IKVM.Attributes.SourceFile(null)]
 	public partial class NormalizeResultSetNode : global::org.apache.derby.impl.sql.compile.SingleChildResultSetNode
 	{
 
 		private bool normalizeForUpdate;
 		[global::IKVM.Attributes.HideFromReflection]
-		protected internal const short REMOVE_PLAN = (short)0;
+		protected internal const short REMOVE_PLAN = 0;
 
 		[global::IKVM.Attributes.HideFromReflection]
-		protected internal const short ADD_PLAN = (short)1;
+		protected internal const short ADD_PLAN = 1;
 
 		[global::IKVM.Attributes.HideFromReflection]
-		protected internal const short LOAD_PLAN = (short)2;
+		protected internal const short LOAD_PLAN = 2;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public NormalizeResultSetNode()
@@ -62,17 +62,15 @@ namespace org.apache.derby.impl.sql.compile
 			mb.push(this.normalizeForUpdate);
 			// The final 6 is the argument count and must match the number of values pushed after
 			// the factory expression.
-			mb.callMethod(global::org.apache.derby.iapi.services.classfile.VMOpcode.INVOKEINTERFACE, (string)null, "getNormalizeResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 6);
+			mb.callMethod(global::org.apache.derby.iapi.services.classfile.VMOpcode.INVOKEINTERFACE, null, "getNormalizeResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 6);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void setRefActionInfo(long conglomId, int[] columns, string resultSetId, bool dependentScan)
 		{
-			// The flag is turned into 0 or 1 and back again, so the child receives the same value
-			// that came in. The call is passed straight down, and this node keeps no
-			// reference-action state of its own.
-			int i = dependentScan ? 1 : 0;
-			this.childResult.setRefActionInfo(conglomId, columns, resultSetId, i != 0);
+			// The call is passed straight down, and this node keeps no reference-action state of
+			// its own.
+			this.childResult.setRefActionInfo(conglomId, columns, resultSetId, dependentScan);
 		}
 
 		/// <summary>

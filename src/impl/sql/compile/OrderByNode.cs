@@ -203,7 +203,7 @@ namespace org.apache.derby.impl.sql.compile
                 [NameSig("generate","(Lorg.apache.derby.impl.sql.compile.ActivationClassBuilder;Lorg.apache.derby.iapi.services.compiler.MethodBuilder;)V")]
 		public void  generate( object builder,  MethodBuilder method) 
 		{
-			generate((ActivationClassBuilder) builder, (MethodBuilder)method);
+			generate((ActivationClassBuilder) builder, method);
 		}
 		/// <summary>
 		/// Two-argument init with the base class signature. It sets only the child and the table
@@ -1030,7 +1030,7 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromReflection, NameSig("<accessstub>63|legalJoinOrder","(Lorg.apache.derby.iapi.util.JBitSet;)Z")]
 		public bool  legalJoinOrder( org.apache.derby.iapi.util.JBitSet assignedTableMap) 
 		{
-			return ((FromTable)this).legalJoinOrder((JBitSet)assignedTableMap);
+			return ((FromTable)this).legalJoinOrder(assignedTableMap);
 		}
 		[HideFromJava]
 		protected internal  bool  baseLegalJoinOrder( org.apache.derby.iapi.util.JBitSet assignedTableMap) 
@@ -1250,7 +1250,7 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromReflection, NameSig("<accessstub>83|fillInReferencedTableMap","(Lorg.apache.derby.iapi.util.JBitSet;)V")]
 		public void  fillInReferencedTableMap( org.apache.derby.iapi.util.JBitSet tableMap) 
 		{
-			((FromTable)this).fillInReferencedTableMap((JBitSet)tableMap);
+			((FromTable)this).fillInReferencedTableMap(tableMap);
 		}
 		[HideFromJava]
 		protected internal  void  baseFillInReferencedTableMap( org.apache.derby.iapi.util.JBitSet tableMap) 

@@ -85,7 +85,7 @@ namespace org.apache.derby.impl.sql.compile
 			mb.push(resultSetNumber); //arg 3
 			// The fourth argument is the number of columns in this node's result column list, not
 			// the child's. It depends on resultColumns having been set by init.
-			mb.push(((org.apache.derby.impl.sql.compile.QueryTreeNodeVector)resultColumns).size());//arg 4 - rsNcols
+			mb.push(resultColumns.size());//arg 4 - rsNcols
 			// The activation is pushed here only as the receiver for getScrollable. It is consumed
 			// by that call and is not an argument of its own.
 			mb.pushThis(); //arg 5
@@ -101,7 +101,7 @@ namespace org.apache.derby.impl.sql.compile
 			// receiver's type is taken from the factory pushed first. The argument count of 7
 			// must match the seven arguments pushed above, so adding or removing a push means changing this
 			// number too.
-			mb.callMethod(org.apache.derby.iapi.services.classfile.VMOpcode.INVOKEINTERFACE, (string)null, "getScrollInsensitiveResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 7);
+			mb.callMethod(org.apache.derby.iapi.services.classfile.VMOpcode.INVOKEINTERFACE, null, "getScrollInsensitiveResultSet", "org.apache.derby.iapi.sql.execute.NoPutResultSet", 7);
 		}
 
 		/// <summary>

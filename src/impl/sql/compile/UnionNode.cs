@@ -256,7 +256,7 @@ namespace org.apache.derby.impl.sql.compile
                 // Runs from the last index down so that removing entry i leaves the indexes still
                 // to visit unchanged. A forward loop would skip the entry that slides into place
                 // i.
-                for (int i = predList.size() - 1; i >= 0; i += -1)
+                for (int i = predList.size() - 1; i >= 0; i--)
                 {
                     org.apache.derby.iapi.sql.compile.OptimizablePredicate predicate = predList.getOptPredicate(i);
                     if (((org.apache.derby.impl.sql.compile.SetOperatorNode)this).pushOptPredicate(predicate))
@@ -346,11 +346,11 @@ namespace org.apache.derby.impl.sql.compile
         public override void bindExpressions(org.apache.derby.impl.sql.compile.FromList fromList)
         {
             base.bindExpressions(fromList);
-            if (topTableConstructor && !((org.apache.derby.impl.sql.compile.SetOperatorNode)this).insertSource)
+            if (topTableConstructor && !insertSource)
             {
                 // One slot per column, sized from the left side's result columns; every row is
                 // expected to have that many columns.
-                org.apache.derby.iapi.types.DataTypeDescriptor[] dataTypeDescriptorArray = new org.apache.derby.iapi.types.DataTypeDescriptor[((org.apache.derby.impl.sql.compile.QueryTreeNodeVector)leftResultSet.getResultColumns()).size()];
+                org.apache.derby.iapi.types.DataTypeDescriptor[] dataTypeDescriptorArray = new org.apache.derby.iapi.types.DataTypeDescriptor[leftResultSet.getResultColumns().size()];
                 int i = 0;
                 org.apache.derby.impl.sql.compile.ResultSetNode resultSetNode = this;
                 // The tree of a multi-row VALUES list is left-deep: each set operator holds one
