@@ -552,7 +552,7 @@ namespace org.apache.derby.impl.sql.compile
 		/// ActivationClassBuilder fails on the cast before generation starts.
 		/// </summary>
 		[HideFromJava, NameSig("generate", "(Lorg.apache.derby.impl.sql.compile.ActivationClassBuilder;Lorg.apache.derby.iapi.services.compiler.MethodBuilder;)V")]
-		public void generate(object __acb, org.apache.derby.iapi.services.compiler.MethodBuilder __mb) {generate((ActivationClassBuilder) __acb, __mb);}
+		public void generate(object acb, org.apache.derby.iapi.services.compiler.MethodBuilder mb) {generate((ActivationClassBuilder) acb, mb);}
 		/// <summary>
 		/// Every member from here to the end only forwards to the base class with the same
 		/// arguments. Each public stub and the base-prefixed member after it call the same base

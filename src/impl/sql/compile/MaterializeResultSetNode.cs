@@ -14,14 +14,14 @@ namespace org.apache.derby.impl.sql.compile
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void init(
-		object obj1, 
-		object obj2, 
-		object obj3)
+		object childResult, 
+		object rcl, 
+		object tableProperties)
 		{
 			// The second argument is the result column list, so the child and third argument go to
 			// the base class.
-			base.init(obj1, obj3);
-			this.resultColumns = (ResultColumnList)obj2;
+			base.init(childResult, tableProperties);
+			this.resultColumns = (ResultColumnList)rcl;
 		}
 
 		public override void printSubNodes(int i)

@@ -20,16 +20,16 @@ namespace org.apache.derby.impl.sql.compile
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void init(object obj1, object obj2, object obj3, object obj4)
+		public override void init(object childResult, object rcl, object tableProperties, object forUpdate)
 		{
-			// The arguments are not taken in order: obj1 and obj3 go to the parent init, obj2
-			// becomes the result column list and obj4 becomes the update flag. Any caller must
-			// pass them in exactly this layout.
-			base.init(obj1, obj3);
-			resultColumns = (org.apache.derby.impl.sql.compile.ResultColumnList)obj2;
-			// obj4 must be a boxed java.lang.Boolean. Any other type fails the cast, and a null
-			// reference throws when booleanValue is called on it.
-			this.normalizeForUpdate = ((java.lang.Boolean)obj4).booleanValue();
+			// The arguments are not taken in order: the first and third go to the parent init, the
+			// second becomes the result column list and the fourth the update flag. Any caller
+			// must pass them in exactly this layout.
+			base.init(childResult, tableProperties);
+			resultColumns = (org.apache.derby.impl.sql.compile.ResultColumnList)rcl;
+			// forUpdate must be a boxed java.lang.Boolean. Any other type fails the cast, and a
+			// null reference throws when booleanValue is called on it.
+			this.normalizeForUpdate = ((java.lang.Boolean)forUpdate).booleanValue();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -57,7 +57,7 @@ namespace org.apache.derby.impl.sql.compile
 			mb.push(resultDescriptionItem);
 			mb.push(this.costEstimate.rowCount());
 			mb.push(this.costEstimate.getEstimatedCost());
-			// This is the flag captured from obj4 in init. It decides whether rows are normalized
+			// This is the flag captured from forUpdate in init. It decides whether rows are normalized
 			// for an update rather than an insert.
 			mb.push(this.normalizeForUpdate);
 			// The final 6 is the argument count and must match the number of values pushed after

@@ -202,11 +202,11 @@ namespace org.apache.derby.impl.sql.compile
 		{
 			if (finalCostEstimate != null)
 				return finalCostEstimate;
-			org.apache.derby.iapi.sql.compile.CostEstimate costEstimate = leftResultSet.getFinalCostEstimate();
-			org.apache.derby.iapi.sql.compile.CostEstimate costEstimate1 = rightResultSet.getFinalCostEstimate();
+			org.apache.derby.iapi.sql.compile.CostEstimate leftCE = leftResultSet.getFinalCostEstimate();
+			org.apache.derby.iapi.sql.compile.CostEstimate rightCE = rightResultSet.getFinalCostEstimate();
 			finalCostEstimate = getNewCostEstimate();
-			finalCostEstimate.setCost(costEstimate.getEstimatedCost(), costEstimate.rowCount(), costEstimate.singleScanRowCount() + costEstimate1.singleScanRowCount());
-			finalCostEstimate.add(costEstimate1, finalCostEstimate);
+			finalCostEstimate.setCost(leftCE.getEstimatedCost(), leftCE.rowCount(), leftCE.singleScanRowCount() + rightCE.singleScanRowCount());
+			finalCostEstimate.add(rightCE, finalCostEstimate);
 			return finalCostEstimate;
 		}
 		
@@ -217,15 +217,16 @@ namespace org.apache.derby.impl.sql.compile
 
         #region org.apache.derby.impl.sql.compile.UnionNode
         /// <summary>
-        /// obj4 must be a java.lang.Boolean and becomes the table constructor flag. obj5 goes to
-        /// the base as its fourth argument, and the other three keep their places.
+        /// tableConstructor must be a java.lang.Boolean and becomes the table constructor flag.
+        /// tableProperties goes to the base as its fourth argument, and the other three keep their
+        /// places.
         /// </summary>
         [Throws(new string[] { "org.apache.derby.iapi.error.StandardException" })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void init(object obj1, object obj2, object obj3, object obj4, object obj5)
+        public override void init(object leftResult, object rightResult, object all, object tableConstructor, object tableProperties)
         {
-            base.init(obj1, obj2, obj3, obj5);
-            isTableConstructor = ((java.lang.Boolean)obj4).booleanValue();
+            base.init(leftResult, rightResult, all, tableProperties);
+            isTableConstructor = ((java.lang.Boolean)tableConstructor).booleanValue();
         }
 
         /// <summary>
