@@ -10,7 +10,7 @@ using org.apache.derby.impl.sql.conn;
 namespace Example
 {
 	/// <summary>
-	/// J3 and J6 to J9: query trees built through the node factory, compiled through the phases,
+	/// Query trees built through the node factory, compiled through the phases,
 	/// and the listing of the code generated for them.
 	/// </summary>
 	public static class Compile
@@ -24,26 +24,26 @@ namespace Example
 				ActivationClassBuilder acb = new ActivationClassBuilder();
 				MethodBuilder mb = acb.newMethodBuilder("e0");
 				node.generateExpression(acb, mb);
-				Console.WriteLine("J3 boolean literal " + literal + ": " + (node.getValue().isNull() ? "NULL" : node.getValue().getString()) + " of type " + node.getTypeServices() + "; " + mb.ToString().Replace("\n", ""));
+				Console.WriteLine("boolean literal " + literal + ": " + (node.getValue().isNull() ? "NULL" : node.getValue().getString()) + " of type " + node.getTypeServices() + "; " + mb.ToString().Replace("\n", ""));
 			}
 
 			nf = NewStatement(out cm, out cc);
 			ResultSetNode values = Values(nf, cm);
 			OrderByList orderBy = OrderBy(nf, cm, 2, true);
 			orderBy.bindOrderByColumns(values);
-			Show("J6", "ORDER BY 2 DESC over VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.ORDER_BY_NODE, values, orderBy, null, cm), cc);
+			Show("order by", "ORDER BY 2 DESC over VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.ORDER_BY_NODE, values, orderBy, null, cm), cc);
 
 			nf = NewStatement(out cm, out cc);
 			values = Values(nf, cm);
-			Show("J7", "normalize VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.NORMALIZE_RESULT_SET_NODE, values, values.getResultColumns().copyListAndObjects(), null, java.lang.Boolean.FALSE, cm), cc);
+			Show("normalize", "normalize VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.NORMALIZE_RESULT_SET_NODE, values, values.getResultColumns().copyListAndObjects(), null, java.lang.Boolean.FALSE, cm), cc);
 
 			nf = NewStatement(out cm, out cc);
 			values = Values(nf, cm);
-			Show("J8", "materialize VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.MATERIALIZE_RESULT_SET_NODE, values, values.getResultColumns(), null, cm), cc);
+			Show("materialize", "materialize VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.MATERIALIZE_RESULT_SET_NODE, values, values.getResultColumns(), null, cm), cc);
 
 			nf = NewStatement(out cm, out cc);
 			values = Values(nf, cm);
-			Show("J9", "scroll-insensitive cursor over VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.SCROLL_INSENSITIVE_RESULT_SET_NODE, values, values.getResultColumns(), null, cm), cc);
+			Show("scroll", "scroll-insensitive cursor over VALUES (7, TRUE, false, maybe)", (ResultSetNode)nf.getNode(C_NodeTypes.SCROLL_INSENSITIVE_RESULT_SET_NODE, values, values.getResultColumns(), null, cm), cc);
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ using org.apache.derby.impl.store.access.heap;
 namespace Example
 {
 	/// <summary>
-	/// J10: the row a positioned statement (WHERE CURRENT OF) acts on, through CurrentOfResultSet.
+	/// The row a positioned statement (WHERE CURRENT OF) acts on, through CurrentOfResultSet.
 	/// </summary>
 	public static class Cursor
 	{
@@ -28,33 +28,33 @@ namespace Example
 			TableScanResultSet c1 = (TableScanResultSet)cursorAct.getCursorResultSet();
 			c1.getNextRow();
 			c1.getNextRow();
-			Console.WriteLine("J10 cursor C1 over T(ID, PRICE, QTY), moved to " + Show(c1.getCurrentRow(), 3));
+			Console.WriteLine("cursor C1 over T(ID, PRICE, QTY), moved to " + Show(c1.getCurrentRow(), 3));
 
 			BaseActivation positioned = new BaseActivation(lcc);
 			positioned.setHeapConglomerateController(table.open());
 			CurrentOfResultSet current = new CurrentOfResultSet("C1", positioned, 1, "UPDATE T SET PRICE = ? WHERE CURRENT OF C1");
 			current.open();
-			Console.WriteLine("J10 CurrentOfResultSet(\"C1\") first getNextRow: " + Show(current.getNextRow(), 3));
-			Console.WriteLine("J10 second getNextRow: " + Show(current.getNextRow(), 3));
+			Console.WriteLine("CurrentOfResultSet(\"C1\") first getNextRow: " + Show(current.getNextRow(), 3));
+			Console.WriteLine("second getNextRow: " + Show(current.getNextRow(), 3));
 
 			current.updateRow(new ValueRow(new DataValueDescriptor[] { Dec("2"), Dec("99.95"), Dec("200") }));
-			Console.WriteLine("J10 after updateRow through it, the table's row: " + Show(c1.getCurrentRow(), 3));
+			Console.WriteLine("after updateRow through it, the table's row: " + Show(c1.getCurrentRow(), 3));
 			current.close();
 
 			current.markRowAsDeleted();
-			Try("J10 after markRowAsDeleted through it, reopen and getNextRow", current);
+			Try("after markRowAsDeleted through it, reopen and getNextRow", current);
 
 			c1.getNextRow();
 			c1.getNextRow();
-			Console.WriteLine("J10 C1 moved past the last row: row location " + (c1.getRowLocation() == null ? "none" : "set"));
+			Console.WriteLine("C1 moved past the last row: row location " + (c1.getRowLocation() == null ? "none" : "set"));
 			current.open();
 			ExecRow none = current.getNextRow();
-			Console.WriteLine("J10 getNextRow with C1 on no row: " + Show(none, 3) + ", warning " + positioned.getWarnings().getSQLState());
+			Console.WriteLine("getNextRow with C1 on no row: " + Show(none, 3) + ", warning " + positioned.getWarnings().getSQLState());
 			current.close();
 
-			Try("J10 unknown cursor C9", new CurrentOfResultSet("C9", positioned, 2, "DELETE FROM T WHERE CURRENT OF C9"));
+			Try("unknown cursor C9", new CurrentOfResultSet("C9", positioned, 2, "DELETE FROM T WHERE CURRENT OF C9"));
 			c1.close();
-			Try("J10 C1 after it was closed", current);
+			Try("C1 after it was closed", current);
 
 			BaseActivation indexAct = OpenCursor(lcc, "C2", table, new int[] { 3, -1 });
 			TableScanResultSet c2 = (TableScanResultSet)indexAct.getCursorResultSet();
@@ -62,11 +62,11 @@ namespace Example
 			c2.currentRowPrescanned = true;
 			TableScanResultSet forUpdate = new TableScanResultSet(indexAct, 3, table, new int[] { 3, -1 });
 			indexAct.setForUpdateIndexScan(forUpdate);
-			Console.WriteLine("J10 index scan C2 on (QTY, ID DESC), on index row " + Show(c2.getCurrentRow(), 2));
+			Console.WriteLine("index scan C2 on (QTY, ID DESC), on index row " + Show(c2.getCurrentRow(), 2));
 			BaseActivation positioned2 = new BaseActivation(lcc);
 			CurrentOfResultSet overIndex = new CurrentOfResultSet("C2", positioned2, 1, "UPDATE T SET QTY = ? WHERE CURRENT OF C2");
 			overIndex.open();
-			Console.WriteLine("J10 CurrentOfResultSet(\"C2\") gives the sparse row " + Show(overIndex.getNextRow(), 3)
+			Console.WriteLine("CurrentOfResultSet(\"C2\") gives the sparse row " + Show(overIndex.getNextRow(), 3)
 				+ ", compareToLastKey " + forUpdate.compareToLastKey);
 			overIndex.close();
 		}

@@ -5,7 +5,7 @@ using org.apache.derby.iapi.types;
 namespace Example
 {
 	/// <summary>
-	/// J1 and J2: decimal values from the standard and the small-device factories.
+	/// Decimal values from the standard and the small-device factories.
 	/// </summary>
 	public static class Decimals
 	{
@@ -13,12 +13,12 @@ namespace Example
 		{
 			J2SEDataValueFactory standard = new J2SEDataValueFactory();
 			standard.boot(true, new java.util.Properties());
-			Console.WriteLine("J1 standard factory, bounds after boot: " + NumberDataType.MINLONG_MINUS_ONE + " .. " + NumberDataType.MAXLONG_PLUS_ONE);
-			Show("J1", standard);
+			Console.WriteLine("standard factory, bounds after boot: " + NumberDataType.MINLONG_MINUS_ONE + " .. " + NumberDataType.MAXLONG_PLUS_ONE);
+			Show("standard", standard);
 
 			CDCDataValueFactory small = new CDCDataValueFactory();
-			Console.WriteLine("J2 small-device factory, canSupport: " + small.canSupport(new java.util.Properties()) + " (JVMInfo.jj is " + JVMInfo.jj + ")");
-			Show("J2", small);
+			Console.WriteLine("small-device factory, canSupport: " + small.canSupport(new java.util.Properties()) + " (JVMInfo.jj is " + JVMInfo.jj + ")");
+			Show("small-device", small);
 		}
 
 		private static void Show(string job, DataValueFactoryImpl factory)

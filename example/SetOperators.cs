@@ -8,7 +8,7 @@ using org.apache.derby.impl.sql.compile;
 namespace Example
 {
 	/// <summary>
-	/// J4 and J5: UNION, multi-row VALUES, INTERSECT and EXCEPT trees built through the node
+	/// UNION, multi-row VALUES, INTERSECT and EXCEPT trees built through the node
 	/// factory, compiled through all the phases.
 	/// </summary>
 	public static class SetOperators
@@ -22,8 +22,8 @@ namespace Example
 			ValueNode parameter = Param(0);
 			UnionNode values = Values(Compile.Row(nf, cm, Int(1), parameter), Compile.Row(nf, cm, Int(2), Bool("TRUE")));
 			ResultSetNode tree = Compile.Bind(values);
-			Console.WriteLine("J4 VALUES (1, ?), (2, TRUE): the parameter is typed " + parameter.getTypeServices() + ", the columns " + Columns(tree));
-			Compile.Show("J4", "VALUES (1, ?), (2, TRUE)", tree, cc);
+			Console.WriteLine("union VALUES (1, ?), (2, TRUE): the parameter is typed " + parameter.getTypeServices() + ", the columns " + Columns(tree));
+			Compile.Show("union", "VALUES (1, ?), (2, TRUE)", tree, cc);
 
 			NewStatement();
 			try
@@ -32,27 +32,27 @@ namespace Example
 			}
 			catch (StandardException e)
 			{
-				Console.WriteLine("J4 VALUES (?, 1), (?, 2): " + e.getMessageId());
+				Console.WriteLine("union VALUES (?, 1), (?, 2): " + e.getMessageId());
 			}
 
 			cc = NewStatement();
 			tree = Compile.Bind(Union(Compile.Row(nf, cm, Int(1)), Compile.Row(nf, cm, Decimal("9876543210.5")), true));
-			Console.WriteLine("J4 VALUES 1 UNION ALL VALUES 9876543210.5: the column is " + Columns(tree));
-			Compile.Show("J4", "VALUES 1 UNION ALL VALUES 9876543210.5 (the INTEGER branch is normalized)", tree, cc);
+			Console.WriteLine("union VALUES 1 UNION ALL VALUES 9876543210.5: the column is " + Columns(tree));
+			Compile.Show("union", "VALUES 1 UNION ALL VALUES 9876543210.5 (the INTEGER branch is normalized)", tree, cc);
 
 			cc = NewStatement();
 			tree = Compile.Bind(Union(Compile.Row(nf, cm, Int(1), Bool("TRUE")), Compile.Row(nf, cm, Int(2), Bool("false")), false));
 			tree.pushOrderByList(BoundOrderBy(tree, 2, true));
-			Compile.Show("J4", "VALUES (1, TRUE) UNION VALUES (2, false) ORDER BY 2 DESC", tree, cc);
+			Compile.Show("union", "VALUES (1, TRUE) UNION VALUES (2, false) ORDER BY 2 DESC", tree, cc);
 
 			cc = NewStatement();
 			tree = Compile.Bind(SetOp(IntersectOrExceptNode.INTERSECT_OP, Values(Compile.Row(nf, cm, Int(1), Bool("TRUE")), Compile.Row(nf, cm, Int(2), Bool("false"))), Compile.Row(nf, cm, Int(2), Bool("false"))));
 			tree.pushOrderByList(BoundOrderBy(tree, 2, true));
-			Compile.Show("J5", "VALUES (1, TRUE), (2, false) INTERSECT VALUES (2, false) ORDER BY 2 DESC", tree, cc);
+			Compile.Show("intersect", "VALUES (1, TRUE), (2, false) INTERSECT VALUES (2, false) ORDER BY 2 DESC", tree, cc);
 
 			cc = NewStatement();
 			tree = Compile.Bind(SetOp(IntersectOrExceptNode.EXCEPT_OP, Values(Compile.Row(nf, cm, Int(1)), Compile.Row(nf, cm, Int(2)), Compile.Row(nf, cm, Int(3))), Compile.Row(nf, cm, Int(2))));
-			Compile.Show("J5", "VALUES 1, 2, 3 EXCEPT VALUES 2", tree, cc);
+			Compile.Show("except", "VALUES 1, 2, 3 EXCEPT VALUES 2", tree, cc);
 		}
 
 		private static CompilerContext NewStatement()
