@@ -559,21 +559,21 @@ namespace org.apache.derby.impl.sql.compile
 		/// member.
 		/// </summary>
 		[HideFromReflection, NameSig("<accessstub>1|init", "(Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;)V")]
-		public void init(object p0, object p1, object p2, object p3) {base.init(p0, p1, p2, p3);}
+		public void init(object leftResult, object rightResult, object all, object tableProperties) {base.init(leftResult, rightResult, all, tableProperties);}
 		[HideFromJava]
-		protected internal void baseInit(object p0, object p1, object p2, object p3) {base.init(p0, p1, p2, p3);}
+		protected internal void baseInit(object leftResult, object rightResult, object all, object tableProperties) {base.init(leftResult, rightResult, all, tableProperties);}
 		[HideFromReflection, NameSig("<accessstub>2|modifyAccessPath", "(Lorg.apache.derby.iapi.util.JBitSet;Lorg.apache.derby.impl.sql.compile.PredicateList;)Lorg.apache.derby.iapi.sql.compile.Optimizable;")]
-		public Optimizable modifyAccessPath(JBitSet p0, PredicateList p1) {return base.modifyAccessPath(p0, p1);}
+		public Optimizable modifyAccessPath(JBitSet outerTables, PredicateList predList) {return base.modifyAccessPath(outerTables, predList);}
 		[HideFromJava]
-		protected internal Optimizable baseModifyAccessPath(JBitSet p0, PredicateList p1) {return base.modifyAccessPath(p0, p1);}
+		protected internal Optimizable baseModifyAccessPath(JBitSet outerTables, PredicateList predList) {return base.modifyAccessPath(outerTables, predList);}
 		[HideFromReflection, NameSig("<accessstub>3|pushOptPredicate", "(Lorg.apache.derby.iapi.sql.compile.OptimizablePredicate;)Z")]
-		public bool pushOptPredicate(OptimizablePredicate p0) {return base.pushOptPredicate(p0);}
+		public bool pushOptPredicate(OptimizablePredicate optimizablePredicate) {return base.pushOptPredicate(optimizablePredicate);}
 		[HideFromJava]
-		protected internal bool basePushOptPredicate(OptimizablePredicate p0) {return base.pushOptPredicate(p0);}
+		protected internal bool basePushOptPredicate(OptimizablePredicate optimizablePredicate) {return base.pushOptPredicate(optimizablePredicate);}
 		[HideFromReflection, NameSig("<accessstub>4|pullOptPredicates", "(Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;)V")]
-		public void pullOptPredicates(OptimizablePredicateList p0) {base.pullOptPredicates(p0);}
+		public void pullOptPredicates(OptimizablePredicateList optimizablePredicates) {base.pullOptPredicates(optimizablePredicates);}
 		[HideFromJava]
-		protected internal void basePullOptPredicates(OptimizablePredicateList p0) {base.pullOptPredicates(p0);}
+		protected internal void basePullOptPredicates(OptimizablePredicateList optimizablePredicates) {base.pullOptPredicates(optimizablePredicates);}
 		[HideFromReflection, NameSig("<accessstub>5|hasUnPushedPredicates", "()Z")]
 		protected internal bool hasUnPushedPredicates() {return base.hasUnPushedPredicates();}
 		[HideFromJava]
@@ -583,69 +583,69 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromJava]
 		protected internal string baseToString() {return base.toString();}
 		[HideFromReflection, NameSig("<accessstub>7|bindResultColumns", "(Lorg.apache.derby.impl.sql.compile.FromList;)V")]
-		public void bindResultColumns(FromList p0) {base.bindResultColumns(p0);}
+		public void bindResultColumns(FromList fromListParam) {base.bindResultColumns(fromListParam);}
 		[HideFromJava]
-		protected internal void baseBindResultColumns(FromList p0) {base.bindResultColumns(p0);}
+		protected internal void baseBindResultColumns(FromList fromListParam) {base.bindResultColumns(fromListParam);}
 		/// <summary>
 		/// The fourth argument is cast to DMLStatementNode. Any other QueryTreeNode fails on the
 		/// cast before the base method runs.
 		/// </summary>
 		[HideFromReflection, NameSig("<accessstub>8|bindResultColumns", "(Lorg.apache.derby.iapi.sql.dictionary.TableDescriptor;Lorg.apache.derby.impl.sql.compile.FromVTI;Lorg.apache.derby.impl.sql.compile.ResultColumnList;Lorg.apache.derby.impl.sql.compile.DMLStatementNode;Lorg.apache.derby.impl.sql.compile.FromList;)V")]
-		public void bindResultColumns(TableDescriptor p0, FromVTI p1, ResultColumnList p2, QueryTreeNode p3, FromList p4) {base.bindResultColumns(p0, p1, p2, (DMLStatementNode) p3, p4);}
+		public void bindResultColumns(TableDescriptor targetTableDescriptor, FromVTI targetVTI, ResultColumnList targetColumnList, QueryTreeNode statement, FromList fromListParam) {base.bindResultColumns(targetTableDescriptor, targetVTI, targetColumnList, (DMLStatementNode) statement, fromListParam);}
 		[HideFromJava]
-		protected internal void baseBindResultColumns(TableDescriptor p0, FromVTI p1, ResultColumnList p2, QueryTreeNode p3, FromList p4) {base.bindResultColumns(p0, p1, p2, (DMLStatementNode) p3, p4);}
+		protected internal void baseBindResultColumns(TableDescriptor targetTableDescriptor, FromVTI targetVTI, ResultColumnList targetColumnList, QueryTreeNode statement, FromList fromListParam) {base.bindResultColumns(targetTableDescriptor, targetVTI, targetColumnList, (DMLStatementNode) statement, fromListParam);}
 		[HideFromReflection, NameSig("<accessstub>9|bindUntypedNullsToResultColumns", "(Lorg.apache.derby.impl.sql.compile.ResultColumnList;)V")]
-		public void bindUntypedNullsToResultColumns(ResultColumnList p0) {base.bindUntypedNullsToResultColumns(p0);}
+		public void bindUntypedNullsToResultColumns(ResultColumnList rcl) {base.bindUntypedNullsToResultColumns(rcl);}
 		[HideFromJava]
-		protected internal void baseBindUntypedNullsToResultColumns(ResultColumnList p0) {base.bindUntypedNullsToResultColumns(p0);}
+		protected internal void baseBindUntypedNullsToResultColumns(ResultColumnList rcl) {base.bindUntypedNullsToResultColumns(rcl);}
 		[HideFromReflection, NameSig("<accessstub>10|bindTargetExpressions", "(Lorg.apache.derby.impl.sql.compile.FromList;)V")]
-		public void bindTargetExpressions(FromList p0) {base.bindTargetExpressions(p0);}
+		public void bindTargetExpressions(FromList fromListParam) {base.bindTargetExpressions(fromListParam);}
 		[HideFromJava]
-		protected internal void baseBindTargetExpressions(FromList p0) {base.bindTargetExpressions(p0);}
+		protected internal void baseBindTargetExpressions(FromList fromListParam) {base.bindTargetExpressions(fromListParam);}
 		[HideFromReflection, NameSig("<accessstub>11|ensurePredicateList", "(I)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		public ResultSetNode ensurePredicateList(int p0) {return base.ensurePredicateList(p0);}
+		public ResultSetNode ensurePredicateList(int numTables) {return base.ensurePredicateList(numTables);}
 		[HideFromJava]
-		protected internal ResultSetNode baseEnsurePredicateList(int p0) {return base.ensurePredicateList(p0);}
+		protected internal ResultSetNode baseEnsurePredicateList(int numTables) {return base.ensurePredicateList(numTables);}
 		[HideFromReflection, NameSig("<accessstub>12|verifySelectStarSubquery", "(Lorg.apache.derby.impl.sql.compile.FromList;I)V")]
-		public void verifySelectStarSubquery(FromList p0, int p1) {base.verifySelectStarSubquery(p0, p1);}
+		public void verifySelectStarSubquery(FromList outerFromList, int subqueryType) {base.verifySelectStarSubquery(outerFromList, subqueryType);}
 		[HideFromJava]
-		protected internal void baseVerifySelectStarSubquery(FromList p0, int p1) {base.verifySelectStarSubquery(p0, p1);}
+		protected internal void baseVerifySelectStarSubquery(FromList outerFromList, int subqueryType) {base.verifySelectStarSubquery(outerFromList, subqueryType);}
 		[HideFromReflection, NameSig("<accessstub>13|getFromTableByName", "(Ljava.lang.String;Ljava.lang.String;Z)Lorg.apache.derby.impl.sql.compile.FromTable;")]
-		protected internal ResultSetNode getFromTableByName(string p0, string p1, bool p2) {return base.getFromTableByName(p0, p1, p2);}
+		protected internal ResultSetNode getFromTableByName(string name, string schemaName, bool exactMatch) {return base.getFromTableByName(name, schemaName, exactMatch);}
 		[HideFromJava]
-		protected internal ResultSetNode baseGetFromTableByName(string p0, string p1, bool p2) {return base.getFromTableByName(p0, p1, p2);}
+		protected internal ResultSetNode baseGetFromTableByName(string name, string schemaName, bool exactMatch) {return base.getFromTableByName(name, schemaName, exactMatch);}
 		[HideFromReflection, NameSig("<accessstub>14|setResultToBooleanTrueNode", "(Z)V")]
-		public void setResultToBooleanTrueNode(bool p0) {base.setResultToBooleanTrueNode(p0);}
+		public void setResultToBooleanTrueNode(bool onlyConvertAlls) {base.setResultToBooleanTrueNode(onlyConvertAlls);}
 		[HideFromJava]
-		protected internal void baseSetResultToBooleanTrueNode(bool p0) {base.setResultToBooleanTrueNode(p0);}
+		protected internal void baseSetResultToBooleanTrueNode(bool onlyConvertAlls) {base.setResultToBooleanTrueNode(onlyConvertAlls);}
 		[HideFromReflection, NameSig("<accessstub>15|enhanceRCLForInsert", "(I[ILorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.iapi.sql.dictionary.TableDescriptor;Lorg.apache.derby.impl.sql.compile.FromVTI;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		public ResultSetNode enhanceRCLForInsert(int p0, int[] p1, DataDictionary p2, TableDescriptor p3, FromVTI p4) {return base.enhanceRCLForInsert(p0, p1, p2, p3, p4);}
+		public ResultSetNode enhanceRCLForInsert(int numTargetColumns, int[] colMap, DataDictionary dataDictionary, TableDescriptor targetTD, FromVTI targetVTI) {return base.enhanceRCLForInsert(numTargetColumns, colMap, dataDictionary, targetTD, targetVTI);}
 		[HideFromJava]
-		protected internal ResultSetNode baseEnhanceRCLForInsert(int p0, int[] p1, DataDictionary p2, TableDescriptor p3, FromVTI p4) {return base.enhanceRCLForInsert(p0, p1, p2, p3, p4);}
+		protected internal ResultSetNode baseEnhanceRCLForInsert(int numTargetColumns, int[] colMap, DataDictionary dataDictionary, TableDescriptor targetTD, FromVTI targetVTI) {return base.enhanceRCLForInsert(numTargetColumns, colMap, dataDictionary, targetTD, targetVTI);}
 		[HideFromReflection, NameSig("<accessstub>16|flattenableInFromSubquery", "(Lorg.apache.derby.impl.sql.compile.FromList;)Z")]
-		public bool flattenableInFromSubquery(FromList p0) {return base.flattenableInFromSubquery(p0);}
+		public bool flattenableInFromSubquery(FromList fromList) {return base.flattenableInFromSubquery(fromList);}
 		[HideFromJava]
-		protected internal bool baseFlattenableInFromSubquery(FromList p0) {return base.flattenableInFromSubquery(p0);}
+		protected internal bool baseFlattenableInFromSubquery(FromList fromList) {return base.flattenableInFromSubquery(fromList);}
 		[HideFromReflection, NameSig("<accessstub>17|performMaterialization", "(Lorg.apache.derby.iapi.util.JBitSet;)Z")]
-		public bool performMaterialization(JBitSet p0) {return base.performMaterialization(p0);}
+		public bool performMaterialization(JBitSet outerTables) {return base.performMaterialization(outerTables);}
 		[HideFromJava]
-		protected internal bool basePerformMaterialization(JBitSet p0) {return base.performMaterialization(p0);}
+		protected internal bool basePerformMaterialization(JBitSet outerTables) {return base.performMaterialization(outerTables);}
 		[HideFromReflection, NameSig("<accessstub>18|init", "(Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;)V")]
-		public void init(object p0, object p1, object p2) {base.init(p0, p1, p2);}
+		public void init(object leftResult, object rightResult, object tableProperties) {base.init(leftResult, rightResult, tableProperties);}
 		[HideFromJava]
-		protected internal void baseInit(object p0, object p1, object p2) {base.init(p0, p1, p2);}
+		protected internal void baseInit(object leftResult, object rightResult, object tableProperties) {base.init(leftResult, rightResult, tableProperties);}
 		[HideFromReflection, NameSig("<accessstub>19|verifyProperties", "(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;)V")]
-		public void verifyProperties(DataDictionary p0) {base.verifyProperties(p0);}
+		public void verifyProperties(DataDictionary dDictionary) {base.verifyProperties(dDictionary);}
 		[HideFromJava]
-		protected internal void baseVerifyProperties(DataDictionary p0) {base.verifyProperties(p0);}
+		protected internal void baseVerifyProperties(DataDictionary dDictionary) {base.verifyProperties(dDictionary);}
 		[HideFromReflection, NameSig("<accessstub>20|updateBestPlanMap", "(SLjava.lang.Object;)V")]
-		public void updateBestPlanMap(short p0, object p1) {base.updateBestPlanMap(p0, p1);}
+		public void updateBestPlanMap(short action, object planKey) {base.updateBestPlanMap(action, planKey);}
 		[HideFromJava]
-		protected internal void baseUpdateBestPlanMap(short p0, object p1) {base.updateBestPlanMap(p0, p1);}
+		protected internal void baseUpdateBestPlanMap(short action, object planKey) {base.updateBestPlanMap(action, planKey);}
 		[HideFromReflection, NameSig("<accessstub>21|printSubNodes", "(I)V")]
-		public void printSubNodes(int p0) {base.printSubNodes(p0);}
+		public void printSubNodes(int depth) {base.printSubNodes(depth);}
 		[HideFromJava]
-		protected internal void basePrintSubNodes(int p0) {base.printSubNodes(p0);}
+		protected internal void basePrintSubNodes(int depth) {base.printSubNodes(depth);}
 		[HideFromReflection, NameSig("<accessstub>22|getLeftResultSet", "()Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
 		public ResultSetNode getLeftResultSet() {return base.getLeftResultSet();}
 		[HideFromJava]
@@ -659,81 +659,81 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromJava]
 		protected internal ResultSetNode baseGetLeftmostResultSet() {return base.getLeftmostResultSet();}
 		[HideFromReflection, NameSig("<accessstub>25|setLeftmostResultSet", "(Lorg.apache.derby.impl.sql.compile.ResultSetNode;)V")]
-		public void setLeftmostResultSet(ResultSetNode p0) {base.setLeftmostResultSet(p0);}
+		public void setLeftmostResultSet(ResultSetNode newLeftResult) {base.setLeftmostResultSet(newLeftResult);}
 		[HideFromJava]
-		protected internal void baseSetLeftmostResultSet(ResultSetNode p0) {base.setLeftmostResultSet(p0);}
+		protected internal void baseSetLeftmostResultSet(ResultSetNode newLeftResult) {base.setLeftmostResultSet(newLeftResult);}
 		[HideFromReflection, NameSig("<accessstub>26|setLevel", "(I)V")]
-		public void setLevel(int p0) {base.setLevel(p0);}
+		public void setLevel(int level) {base.setLevel(level);}
 		[HideFromJava]
-		protected internal void baseSetLevel(int p0) {base.setLevel(p0);}
+		protected internal void baseSetLevel(int level) {base.setLevel(level);}
 		[HideFromReflection, NameSig("<accessstub>27|getExposedName", "()Ljava.lang.String;")]
 		public string getExposedName() {return base.getExposedName();}
 		[HideFromJava]
 		protected internal string baseGetExposedName() {return base.getExposedName();}
 		[HideFromReflection, NameSig("<accessstub>28|setNestedInParens", "(Z)V")]
-		public void setNestedInParens(bool p0) {base.setNestedInParens(p0);}
+		public void setNestedInParens(bool nestedInParens) {base.setNestedInParens(nestedInParens);}
 		[HideFromJava]
-		protected internal void baseSetNestedInParens(bool p0) {base.setNestedInParens(p0);}
+		protected internal void baseSetNestedInParens(bool nestedInParens) {base.setNestedInParens(nestedInParens);}
 		[HideFromReflection, NameSig("<accessstub>29|bindNonVTITables", "(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.impl.sql.compile.FromList;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		public ResultSetNode bindNonVTITables(DataDictionary p0, FromList p1) {return base.bindNonVTITables(p0, p1);}
+		public ResultSetNode bindNonVTITables(DataDictionary dataDictionary, FromList fromListParam) {return base.bindNonVTITables(dataDictionary, fromListParam);}
 		[HideFromJava]
-		protected internal ResultSetNode baseBindNonVTITables(DataDictionary p0, FromList p1) {return base.bindNonVTITables(p0, p1);}
+		protected internal ResultSetNode baseBindNonVTITables(DataDictionary dataDictionary, FromList fromListParam) {return base.bindNonVTITables(dataDictionary, fromListParam);}
 		[HideFromReflection, NameSig("<accessstub>30|bindVTITables", "(Lorg.apache.derby.impl.sql.compile.FromList;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		public ResultSetNode bindVTITables(FromList p0) {return base.bindVTITables(p0);}
+		public ResultSetNode bindVTITables(FromList fromListParam) {return base.bindVTITables(fromListParam);}
 		[HideFromJava]
-		protected internal ResultSetNode baseBindVTITables(FromList p0) {return base.bindVTITables(p0);}
+		protected internal ResultSetNode baseBindVTITables(FromList fromListParam) {return base.bindVTITables(fromListParam);}
 		[HideFromReflection, NameSig("<accessstub>31|bindExpressions", "(Lorg.apache.derby.impl.sql.compile.FromList;)V")]
-		public void bindExpressions(FromList p0) {base.bindExpressions(p0);}
+		public void bindExpressions(FromList fromListParam) {base.bindExpressions(fromListParam);}
 		[HideFromJava]
-		protected internal void baseBindExpressions(FromList p0) {base.bindExpressions(p0);}
+		protected internal void baseBindExpressions(FromList fromListParam) {base.bindExpressions(fromListParam);}
 		[HideFromReflection, NameSig("<accessstub>32|rejectParameters", "()V")]
 		public void rejectParameters() {base.rejectParameters();}
 		[HideFromJava]
 		protected internal void baseRejectParameters() {base.rejectParameters();}
 		[HideFromReflection, NameSig("<accessstub>33|bindExpressionsWithTables", "(Lorg.apache.derby.impl.sql.compile.FromList;)V")]
-		public void bindExpressionsWithTables(FromList p0) {base.bindExpressionsWithTables(p0);}
+		public void bindExpressionsWithTables(FromList fromListParam) {base.bindExpressionsWithTables(fromListParam);}
 		[HideFromJava]
-		protected internal void baseBindExpressionsWithTables(FromList p0) {base.bindExpressionsWithTables(p0);}
+		protected internal void baseBindExpressionsWithTables(FromList fromListParam) {base.bindExpressionsWithTables(fromListParam);}
 		[HideFromReflection, NameSig("<accessstub>34|optimize", "(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.impl.sql.compile.PredicateList;D)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		public ResultSetNode optimize(DataDictionary p0, PredicateList p1, double p2) {return base.optimize(p0, p1, p2);}
+		public ResultSetNode optimize(DataDictionary dataDictionary, PredicateList predicates, double outerRows) {return base.optimize(dataDictionary, predicates, outerRows);}
 		[HideFromJava]
-		protected internal ResultSetNode baseOptimize(DataDictionary p0, PredicateList p1, double p2) {return base.optimize(p0, p1, p2);}
+		protected internal ResultSetNode baseOptimize(DataDictionary dataDictionary, PredicateList predicates, double outerRows) {return base.optimize(dataDictionary, predicates, outerRows);}
 		[HideFromReflection, NameSig("<accessstub>35|referencesTarget", "(Ljava.lang.String;Z)Z")]
-		public bool referencesTarget(string p0, bool p1) {return base.referencesTarget(p0, p1);}
+		public bool referencesTarget(string name, bool baseTable) {return base.referencesTarget(name, baseTable);}
 		[HideFromJava]
-		protected internal bool baseReferencesTarget(string p0, bool p1) {return base.referencesTarget(p0, p1);}
+		protected internal bool baseReferencesTarget(string name, bool baseTable) {return base.referencesTarget(name, baseTable);}
 		[HideFromReflection, NameSig("<accessstub>36|referencesSessionSchema", "()Z")]
 		public bool referencesSessionSchema() {return base.referencesSessionSchema();}
 		[HideFromJava]
 		protected internal bool baseReferencesSessionSchema() {return base.referencesSessionSchema();}
 		[HideFromReflection, NameSig("<accessstub>37|optimizeSource", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.impl.sql.compile.ResultSetNode;Lorg.apache.derby.impl.sql.compile.PredicateList;Lorg.apache.derby.iapi.sql.compile.CostEstimate;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		protected internal ResultSetNode optimizeSource(Optimizer p0, ResultSetNode p1, PredicateList p2, CostEstimate p3) {return base.optimizeSource(p0, p1, p2, p3);}
+		protected internal ResultSetNode optimizeSource(Optimizer optimizer, ResultSetNode sourceResultSet, PredicateList predList, CostEstimate outerCost) {return base.optimizeSource(optimizer, sourceResultSet, predList, outerCost);}
 		[HideFromJava]
-		protected internal ResultSetNode baseOptimizeSource(Optimizer p0, ResultSetNode p1, PredicateList p2, CostEstimate p3) {return base.optimizeSource(p0, p1, p2, p3);}
+		protected internal ResultSetNode baseOptimizeSource(Optimizer optimizer, ResultSetNode sourceResultSet, PredicateList predList, CostEstimate outerCost) {return base.optimizeSource(optimizer, sourceResultSet, predList, outerCost);}
 		[HideFromReflection, NameSig("<accessstub>38|accept", "(Lorg.apache.derby.iapi.sql.compile.Visitor;)Lorg.apache.derby.iapi.sql.compile.Visitable;")]
-		public Visitable accept(Visitor p0) {return base.accept(p0);}
+		public Visitable accept(Visitor v) {return base.accept(v);}
 		[HideFromJava]
-		protected internal Visitable baseAccept(Visitor p0) {return base.accept(p0);}
+		protected internal Visitable baseAccept(Visitor v) {return base.accept(v);}
 		[HideFromReflection, NameSig("<accessstub>39|needsSpecialRCLBinding", "()Z")]
 		public bool needsSpecialRCLBinding() {return base.needsSpecialRCLBinding();}
 		[HideFromJava]
 		protected internal bool baseNeedsSpecialRCLBinding() {return base.needsSpecialRCLBinding();}
 		[HideFromReflection, NameSig("<accessstub>40|init", "(Ljava.lang.Object;Ljava.lang.Object;)V")]
-		public void init(object p0, object p1) {base.init(p0, p1);}
+		public void init(object correlationName, object tableProperties) {base.init(correlationName, tableProperties);}
 		[HideFromJava]
-		protected internal void baseInit(object p0, object p1) {base.init(p0, p1);}
+		protected internal void baseInit(object correlationName, object tableProperties) {base.init(correlationName, tableProperties);}
 		[HideFromReflection, NameSig("<accessstub>41|getCorrelationName", "()Ljava.lang.String;")]
 		public string getCorrelationName() {return base.getCorrelationName();}
 		[HideFromJava]
 		protected internal string baseGetCorrelationName() {return base.getCorrelationName();}
 		[HideFromReflection, NameSig("<accessstub>42|optimizeIt", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;Lorg.apache.derby.iapi.sql.compile.CostEstimate;Lorg.apache.derby.iapi.sql.compile.RowOrdering;)Lorg.apache.derby.iapi.sql.compile.CostEstimate;")]
-		public CostEstimate optimizeIt(Optimizer p0, OptimizablePredicateList p1, CostEstimate p2, RowOrdering p3) {return base.optimizeIt(p0, p1, p2, p3);}
+		public CostEstimate optimizeIt(Optimizer optimizer, OptimizablePredicateList predList, CostEstimate outerCost, RowOrdering rowOrdering) {return base.optimizeIt(optimizer, predList, outerCost, rowOrdering);}
 		[HideFromJava]
-		protected internal CostEstimate baseOptimizeIt(Optimizer p0, OptimizablePredicateList p1, CostEstimate p2, RowOrdering p3) {return base.optimizeIt(p0, p1, p2, p3);}
+		protected internal CostEstimate baseOptimizeIt(Optimizer optimizer, OptimizablePredicateList predList, CostEstimate outerCost, RowOrdering rowOrdering) {return base.optimizeIt(optimizer, predList, outerCost, rowOrdering);}
 		[HideFromReflection, NameSig("<accessstub>43|nextAccessPath", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;Lorg.apache.derby.iapi.sql.compile.RowOrdering;)Z")]
-		public bool nextAccessPath(Optimizer p0, OptimizablePredicateList p1, RowOrdering p2) {return base.nextAccessPath(p0, p1, p2);}
+		public bool nextAccessPath(Optimizer optimizer, OptimizablePredicateList predList, RowOrdering rowOrdering) {return base.nextAccessPath(optimizer, predList, rowOrdering);}
 		[HideFromJava]
-		protected internal bool baseNextAccessPath(Optimizer p0, OptimizablePredicateList p1, RowOrdering p2) {return base.nextAccessPath(p0, p1, p2);}
+		protected internal bool baseNextAccessPath(Optimizer optimizer, OptimizablePredicateList predList, RowOrdering rowOrdering) {return base.nextAccessPath(optimizer, predList, rowOrdering);}
 		[HideFromReflection, NameSig("<accessstub>44|canBeOrdered", "()Z")]
 		protected internal bool canBeOrdered() {return base.canBeOrdered();}
 		[HideFromJava]
@@ -763,25 +763,25 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromJava]
 		protected internal bool baseConsiderSortAvoidancePath() {return base.considerSortAvoidancePath();}
 		[HideFromReflection, NameSig("<accessstub>51|rememberJoinStrategyAsBest", "(Lorg.apache.derby.iapi.sql.compile.AccessPath;)V")]
-		public void rememberJoinStrategyAsBest(AccessPath p0) {base.rememberJoinStrategyAsBest(p0);}
+		public void rememberJoinStrategyAsBest(AccessPath ap) {base.rememberJoinStrategyAsBest(ap);}
 		[HideFromJava]
-		protected internal void baseRememberJoinStrategyAsBest(AccessPath p0) {base.rememberJoinStrategyAsBest(p0);}
+		protected internal void baseRememberJoinStrategyAsBest(AccessPath ap) {base.rememberJoinStrategyAsBest(ap);}
 		[HideFromReflection, NameSig("<accessstub>52|getTableDescriptor", "()Lorg.apache.derby.iapi.sql.dictionary.TableDescriptor;")]
 		public TableDescriptor getTableDescriptor() {return base.getTableDescriptor();}
 		[HideFromJava]
 		protected internal TableDescriptor baseGetTableDescriptor() {return base.getTableDescriptor();}
 		[HideFromReflection, NameSig("<accessstub>53|isCoveringIndex", "(Lorg.apache.derby.iapi.sql.dictionary.ConglomerateDescriptor;)Z")]
-		public bool isCoveringIndex(ConglomerateDescriptor p0) {return base.isCoveringIndex(p0);}
+		public bool isCoveringIndex(ConglomerateDescriptor cd) {return base.isCoveringIndex(cd);}
 		[HideFromJava]
-		protected internal bool baseIsCoveringIndex(ConglomerateDescriptor p0) {return base.isCoveringIndex(p0);}
+		protected internal bool baseIsCoveringIndex(ConglomerateDescriptor cd) {return base.isCoveringIndex(cd);}
 		[HideFromReflection, NameSig("<accessstub>54|getProperties", "()Ljava.util.Properties;")]
 		public java.util.Properties getProperties() {return base.getProperties();}
 		[HideFromJava]
 		protected internal java.util.Properties baseGetProperties() {return base.getProperties();}
 		[HideFromReflection, NameSig("<accessstub>55|setProperties", "(Ljava.util.Properties;)V")]
-		public void setProperties(java.util.Properties p0) {base.setProperties(p0);}
+		public void setProperties(java.util.Properties tableProperties) {base.setProperties(tableProperties);}
 		[HideFromJava]
-		protected internal void baseSetProperties(java.util.Properties p0) {base.setProperties(p0);}
+		protected internal void baseSetProperties(java.util.Properties tableProperties) {base.setProperties(tableProperties);}
 		[HideFromReflection, NameSig("<accessstub>56|getName", "()Ljava.lang.String;")]
 		public string getName() {return base.getName();}
 		[HideFromJava]
@@ -791,21 +791,21 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromJava]
 		protected internal string baseGetBaseTableName() {return base.getBaseTableName();}
 		[HideFromReflection, NameSig("<accessstub>58|convertAbsoluteToRelativeColumnPosition", "(I)I")]
-		public int convertAbsoluteToRelativeColumnPosition(int p0) {return base.convertAbsoluteToRelativeColumnPosition(p0);}
+		public int convertAbsoluteToRelativeColumnPosition(int absolutePosition) {return base.convertAbsoluteToRelativeColumnPosition(absolutePosition);}
 		[HideFromJava]
-		protected internal int baseConvertAbsoluteToRelativeColumnPosition(int p0) {return base.convertAbsoluteToRelativeColumnPosition(p0);}
+		protected internal int baseConvertAbsoluteToRelativeColumnPosition(int absolutePosition) {return base.convertAbsoluteToRelativeColumnPosition(absolutePosition);}
 		[HideFromReflection, NameSig("<accessstub>59|rememberAsBest", "(ILorg.apache.derby.iapi.sql.compile.Optimizer;)V")]
-		public void rememberAsBest(int p0, Optimizer p1) {base.rememberAsBest(p0, p1);}
+		public void rememberAsBest(int planType, Optimizer optimizer) {base.rememberAsBest(planType, optimizer);}
 		[HideFromJava]
-		protected internal void baseRememberAsBest(int p0, Optimizer p1) {base.rememberAsBest(p0, p1);}
+		protected internal void baseRememberAsBest(int planType, Optimizer optimizer) {base.rememberAsBest(planType, optimizer);}
 		[HideFromReflection, NameSig("<accessstub>60|startOptimizing", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.iapi.sql.compile.RowOrdering;)V")]
-		public void startOptimizing(Optimizer p0, RowOrdering p1) {base.startOptimizing(p0, p1);}
+		public void startOptimizing(Optimizer optimizer, RowOrdering rowOrdering) {base.startOptimizing(optimizer, rowOrdering);}
 		[HideFromJava]
-		protected internal void baseStartOptimizing(Optimizer p0, RowOrdering p1) {base.startOptimizing(p0, p1);}
+		protected internal void baseStartOptimizing(Optimizer optimizer, RowOrdering rowOrdering) {base.startOptimizing(optimizer, rowOrdering);}
 		[HideFromReflection, NameSig("<accessstub>61|resetJoinStrategies", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;)V")]
-		protected internal void resetJoinStrategies(Optimizer p0) {base.resetJoinStrategies(p0);}
+		protected internal void resetJoinStrategies(Optimizer optimizer) {base.resetJoinStrategies(optimizer);}
 		[HideFromJava]
-		protected internal void baseResetJoinStrategies(Optimizer p0) {base.resetJoinStrategies(p0);}
+		protected internal void baseResetJoinStrategies(Optimizer optimizer) {base.resetJoinStrategies(optimizer);}
 		[HideFromReflection, NameSig("<accessstub>62|isBaseTable", "()Z")]
 		public bool isBaseTable() {return base.isBaseTable();}
 		[HideFromJava]
@@ -839,29 +839,29 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromJava]
 		protected internal float baseLoadFactor() {return base.loadFactor();}
 		[HideFromReflection, NameSig("<accessstub>70|maxCapacity", "(Lorg.apache.derby.iapi.sql.compile.JoinStrategy;I)I")]
-		public int maxCapacity(JoinStrategy p0, int p1) {return base.maxCapacity(p0, p1);}
+		public int maxCapacity(JoinStrategy joinStrategy, int maxMemoryPerTable) {return base.maxCapacity(joinStrategy, maxMemoryPerTable);}
 		[HideFromJava]
-		protected internal int baseMaxCapacity(JoinStrategy p0, int p1) {return base.maxCapacity(p0, p1);}
+		protected internal int baseMaxCapacity(JoinStrategy joinStrategy, int maxMemoryPerTable) {return base.maxCapacity(joinStrategy, maxMemoryPerTable);}
 		[HideFromReflection, NameSig("<accessstub>71|hashKeyColumns", "()[I")]
 		public int[] hashKeyColumns() {return base.hashKeyColumns();}
 		[HideFromJava]
 		protected internal int[] baseHashKeyColumns() {return base.hashKeyColumns();}
 		[HideFromReflection, NameSig("<accessstub>72|setHashKeyColumns", "([I)V")]
-		public void setHashKeyColumns(int[] p0) {base.setHashKeyColumns(p0);}
+		public void setHashKeyColumns(int[] columnNumbers) {base.setHashKeyColumns(columnNumbers);}
 		[HideFromJava]
-		protected internal void baseSetHashKeyColumns(int[] p0) {base.setHashKeyColumns(p0);}
+		protected internal void baseSetHashKeyColumns(int[] columnNumbers) {base.setHashKeyColumns(columnNumbers);}
 		[HideFromReflection, NameSig("<accessstub>73|feasibleJoinStrategy", "(Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;Lorg.apache.derby.iapi.sql.compile.Optimizer;)Z")]
-		public bool feasibleJoinStrategy(OptimizablePredicateList p0, Optimizer p1) {return base.feasibleJoinStrategy(p0, p1);}
+		public bool feasibleJoinStrategy(OptimizablePredicateList predList, Optimizer optimizer) {return base.feasibleJoinStrategy(predList, optimizer);}
 		[HideFromJava]
-		protected internal bool baseFeasibleJoinStrategy(OptimizablePredicateList p0, Optimizer p1) {return base.feasibleJoinStrategy(p0, p1);}
+		protected internal bool baseFeasibleJoinStrategy(OptimizablePredicateList predList, Optimizer optimizer) {return base.feasibleJoinStrategy(predList, optimizer);}
 		[HideFromReflection, NameSig("<accessstub>74|memoryUsageOK", "(DI)Z")]
-		public bool memoryUsageOK(double p0, int p1) {return base.memoryUsageOK(p0, p1);}
+		public bool memoryUsageOK(double rowCount, int maxMemoryPerTable) {return base.memoryUsageOK(rowCount, maxMemoryPerTable);}
 		[HideFromJava]
-		protected internal bool baseMemoryUsageOK(double p0, int p1) {return base.memoryUsageOK(p0, p1);}
+		protected internal bool baseMemoryUsageOK(double rowCount, int maxMemoryPerTable) {return base.memoryUsageOK(rowCount, maxMemoryPerTable);}
 		[HideFromReflection, NameSig("<accessstub>75|legalJoinOrder", "(Lorg.apache.derby.iapi.util.JBitSet;)Z")]
-		public bool legalJoinOrder(JBitSet p0) {return base.legalJoinOrder(p0);}
+		public bool legalJoinOrder(JBitSet assignedTableMap) {return base.legalJoinOrder(assignedTableMap);}
 		[HideFromJava]
-		protected internal bool baseLegalJoinOrder(JBitSet p0) {return base.legalJoinOrder(p0);}
+		protected internal bool baseLegalJoinOrder(JBitSet assignedTableMap) {return base.legalJoinOrder(assignedTableMap);}
 		[HideFromReflection, NameSig("<accessstub>76|getNumColumnsReturned", "()I")]
 		public int getNumColumnsReturned() {return base.getNumColumnsReturned();}
 		[HideFromJava]
@@ -875,41 +875,41 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromJava]
 		protected internal bool baseIsOneRowScan() {return base.isOneRowScan();}
 		[HideFromReflection, NameSig("<accessstub>79|initAccessPaths", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;)V")]
-		public void initAccessPaths(Optimizer p0) {base.initAccessPaths(p0);}
+		public void initAccessPaths(Optimizer optimizer) {base.initAccessPaths(optimizer);}
 		[HideFromJava]
-		protected internal void baseInitAccessPaths(Optimizer p0) {base.initAccessPaths(p0);}
+		protected internal void baseInitAccessPaths(Optimizer optimizer) {base.initAccessPaths(optimizer);}
 		[HideFromReflection, NameSig("<accessstub>80|uniqueJoin", "(Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;)D")]
-		public double uniqueJoin(OptimizablePredicateList p0) {return base.uniqueJoin(p0);}
+		public double uniqueJoin(OptimizablePredicateList predList) {return base.uniqueJoin(predList);}
 		[HideFromJava]
-		protected internal double baseUniqueJoin(OptimizablePredicateList p0) {return base.uniqueJoin(p0);}
+		protected internal double baseUniqueJoin(OptimizablePredicateList predList) {return base.uniqueJoin(predList);}
 		[HideFromReflection, NameSig("<accessstub>81|cursorTargetTable", "()Z")]
 		protected internal bool cursorTargetTable() {return base.cursorTargetTable();}
 		[HideFromJava]
 		protected internal bool baseCursorTargetTable() {return base.cursorTargetTable();}
 		[HideFromReflection, NameSig("<accessstub>82|getCostEstimate", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;)Lorg.apache.derby.iapi.sql.compile.CostEstimate;")]
-		protected internal CostEstimate getCostEstimate(Optimizer p0) {return base.getCostEstimate(p0);}
+		protected internal CostEstimate getCostEstimate(Optimizer optimizer) {return base.getCostEstimate(optimizer);}
 		[HideFromJava]
-		protected internal CostEstimate baseGetCostEstimate(Optimizer p0) {return base.getCostEstimate(p0);}
+		protected internal CostEstimate baseGetCostEstimate(Optimizer optimizer) {return base.getCostEstimate(optimizer);}
 		[HideFromReflection, NameSig("<accessstub>83|getScratchCostEstimate", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;)Lorg.apache.derby.iapi.sql.compile.CostEstimate;")]
-		protected internal CostEstimate getScratchCostEstimate(Optimizer p0) {return base.getScratchCostEstimate(p0);}
+		protected internal CostEstimate getScratchCostEstimate(Optimizer optimizer) {return base.getScratchCostEstimate(optimizer);}
 		[HideFromJava]
-		protected internal CostEstimate baseGetScratchCostEstimate(Optimizer p0) {return base.getScratchCostEstimate(p0);}
+		protected internal CostEstimate baseGetScratchCostEstimate(Optimizer optimizer) {return base.getScratchCostEstimate(optimizer);}
 		[HideFromReflection, NameSig("<accessstub>84|setCostEstimate", "(Lorg.apache.derby.iapi.sql.compile.CostEstimate;)V")]
-		protected internal void setCostEstimate(CostEstimate p0) {base.setCostEstimate(p0);}
+		protected internal void setCostEstimate(CostEstimate newCostEstimate) {base.setCostEstimate(newCostEstimate);}
 		[HideFromJava]
-		protected internal void baseSetCostEstimate(CostEstimate p0) {base.setCostEstimate(p0);}
+		protected internal void baseSetCostEstimate(CostEstimate newCostEstimate) {base.setCostEstimate(newCostEstimate);}
 		[HideFromReflection, NameSig("<accessstub>85|assignCostEstimate", "(Lorg.apache.derby.iapi.sql.compile.CostEstimate;)V")]
-		protected internal void assignCostEstimate(CostEstimate p0) {base.assignCostEstimate(p0);}
+		protected internal void assignCostEstimate(CostEstimate newCostEstimate) {base.assignCostEstimate(newCostEstimate);}
 		[HideFromJava]
-		protected internal void baseAssignCostEstimate(CostEstimate p0) {base.assignCostEstimate(p0);}
+		protected internal void baseAssignCostEstimate(CostEstimate newCostEstimate) {base.assignCostEstimate(newCostEstimate);}
 		[HideFromReflection, NameSig("<accessstub>86|getResultColumnsForList", "(Lorg.apache.derby.impl.sql.compile.TableName;Lorg.apache.derby.impl.sql.compile.ResultColumnList;Lorg.apache.derby.impl.sql.compile.TableName;)Lorg.apache.derby.impl.sql.compile.ResultColumnList;")]
-		public ResultColumnList getResultColumnsForList(TableName p0, ResultColumnList p1, TableName p2) {return base.getResultColumnsForList(p0, p1, p2);}
+		public ResultColumnList getResultColumnsForList(TableName allTableName, ResultColumnList inputRcl, TableName tableName) {return base.getResultColumnsForList(allTableName, inputRcl, tableName);}
 		[HideFromJava]
-		protected internal ResultColumnList baseGetResultColumnsForList(TableName p0, ResultColumnList p1, TableName p2) {return base.getResultColumnsForList(p0, p1, p2);}
+		protected internal ResultColumnList baseGetResultColumnsForList(TableName allTableName, ResultColumnList inputRcl, TableName tableName) {return base.getResultColumnsForList(allTableName, inputRcl, tableName);}
 		[HideFromReflection, NameSig("<accessstub>87|setTableNumber", "(I)V")]
-		public void setTableNumber(int p0) {base.setTableNumber(p0);}
+		public void setTableNumber(int tableNumber) {base.setTableNumber(tableNumber);}
 		[HideFromJava]
-		protected internal void baseSetTableNumber(int p0) {base.setTableNumber(p0);}
+		protected internal void baseSetTableNumber(int tableNumber) {base.setTableNumber(tableNumber);}
 		[HideFromReflection, NameSig("<accessstub>88|getTableName", "()Lorg.apache.derby.impl.sql.compile.TableName;")]
 		public TableName getTableName() {return base.getTableName();}
 		[HideFromJava]
@@ -923,45 +923,45 @@ namespace org.apache.derby.impl.sql.compile
 		[HideFromJava]
 		protected internal SchemaDescriptor baseGetSchemaDescriptor() {return base.getSchemaDescriptor();}
 		[HideFromReflection, NameSig("<accessstub>91|getSchemaDescriptor", "(Lorg.apache.derby.impl.sql.compile.TableName;)Lorg.apache.derby.iapi.sql.dictionary.SchemaDescriptor;")]
-		public SchemaDescriptor getSchemaDescriptor(TableName p0) {return base.getSchemaDescriptor(p0);}
+		public SchemaDescriptor getSchemaDescriptor(TableName tableName) {return base.getSchemaDescriptor(tableName);}
 		[HideFromJava]
-		protected internal SchemaDescriptor baseGetSchemaDescriptor(TableName p0) {return base.getSchemaDescriptor(p0);}
+		protected internal SchemaDescriptor baseGetSchemaDescriptor(TableName tableName) {return base.getSchemaDescriptor(tableName);}
 		[HideFromReflection, NameSig("<accessstub>92|isFlattenableJoinNode", "()Z")]
 		public bool isFlattenableJoinNode() {return base.isFlattenableJoinNode();}
 		[HideFromJava]
 		protected internal bool baseIsFlattenableJoinNode() {return base.isFlattenableJoinNode();}
 		[HideFromReflection, NameSig("<accessstub>93|LOJ_reorderable", "(I)Z")]
-		public bool LOJ_reorderable(int p0) {return base.LOJ_reorderable(p0);}
+		public bool LOJ_reorderable(int numTables) {return base.LOJ_reorderable(numTables);}
 		[HideFromJava]
-		protected internal bool baseLOJ_reorderable(int p0) {return base.LOJ_reorderable(p0);}
+		protected internal bool baseLOJ_reorderable(int numTables) {return base.LOJ_reorderable(numTables);}
 		/// <summary>
 		/// The base method is declared to return a FromTable. Here the result is typed as
 		/// ResultSetNode, so callers see the wider type.
 		/// </summary>
 		[HideFromReflection, NameSig("<accessstub>94|transformOuterJoins", "(Lorg.apache.derby.impl.sql.compile.ValueNode;I)Lorg.apache.derby.impl.sql.compile.FromTable;")]
-		public ResultSetNode transformOuterJoins(ValueNode p0, int p1) {return base.transformOuterJoins(p0, p1);}
+		public ResultSetNode transformOuterJoins(ValueNode predicateTree, int numTables) {return base.transformOuterJoins(predicateTree, numTables);}
 		[HideFromJava]
-		protected internal ResultSetNode baseTransformOuterJoins(ValueNode p0, int p1) {return base.transformOuterJoins(p0, p1);}
+		protected internal ResultSetNode baseTransformOuterJoins(ValueNode predicateTree, int numTables) {return base.transformOuterJoins(predicateTree, numTables);}
 		[HideFromReflection, NameSig("<accessstub>95|fillInReferencedTableMap", "(Lorg.apache.derby.iapi.util.JBitSet;)V")]
-		public void fillInReferencedTableMap(JBitSet p0) {base.fillInReferencedTableMap(p0);}
+		public void fillInReferencedTableMap(JBitSet passedMap) {base.fillInReferencedTableMap(passedMap);}
 		[HideFromJava]
-		protected internal void baseFillInReferencedTableMap(JBitSet p0) {base.fillInReferencedTableMap(p0);}
+		protected internal void baseFillInReferencedTableMap(JBitSet passedMap) {base.fillInReferencedTableMap(passedMap);}
 		[HideFromReflection, NameSig("<accessstub>96|markUpdatableByCursor", "(Ljava.util.Vector;)V")]
-		protected internal void markUpdatableByCursor(java.util.Vector p0) {base.markUpdatableByCursor(p0);}
+		protected internal void markUpdatableByCursor(java.util.Vector updateColumns) {base.markUpdatableByCursor(updateColumns);}
 		[HideFromJava]
-		protected internal void baseMarkUpdatableByCursor(java.util.Vector p0) {base.markUpdatableByCursor(p0);}
+		protected internal void baseMarkUpdatableByCursor(java.util.Vector updateColumns) {base.markUpdatableByCursor(updateColumns);}
 		[HideFromReflection, NameSig("<accessstub>97|flatten", "(Lorg.apache.derby.impl.sql.compile.ResultColumnList;Lorg.apache.derby.impl.sql.compile.PredicateList;Lorg.apache.derby.impl.sql.compile.SubqueryList;Lorg.apache.derby.impl.sql.compile.GroupByList;)Lorg.apache.derby.impl.sql.compile.FromList;")]
-		public FromList flatten(ResultColumnList p0, PredicateList p1, SubqueryList p2, GroupByList p3) {return base.flatten(p0, p1, p2, p3);}
+		public FromList flatten(ResultColumnList rcl, PredicateList outerPList, SubqueryList sql, GroupByList gbl) {return base.flatten(rcl, outerPList, sql, gbl);}
 		[HideFromJava]
-		protected internal FromList baseFlatten(ResultColumnList p0, PredicateList p1, SubqueryList p2, GroupByList p3) {return base.flatten(p0, p1, p2, p3);}
+		protected internal FromList baseFlatten(ResultColumnList rcl, PredicateList outerPList, SubqueryList sql, GroupByList gbl) {return base.flatten(rcl, outerPList, sql, gbl);}
 		[HideFromReflection, NameSig("<accessstub>98|tellRowOrderingAboutConstantColumns", "(Lorg.apache.derby.iapi.sql.compile.RowOrdering;Lorg.apache.derby.iapi.sql.compile.OptimizablePredicateList;)V")]
-		protected internal void tellRowOrderingAboutConstantColumns(RowOrdering p0, OptimizablePredicateList p1) {base.tellRowOrderingAboutConstantColumns(p0, p1);}
+		protected internal void tellRowOrderingAboutConstantColumns(RowOrdering rowOrdering, OptimizablePredicateList predList) {base.tellRowOrderingAboutConstantColumns(rowOrdering, predList);}
 		[HideFromJava]
-		protected internal void baseTellRowOrderingAboutConstantColumns(RowOrdering p0, OptimizablePredicateList p1) {base.tellRowOrderingAboutConstantColumns(p0, p1);}
+		protected internal void baseTellRowOrderingAboutConstantColumns(RowOrdering rowOrdering, OptimizablePredicateList predList) {base.tellRowOrderingAboutConstantColumns(rowOrdering, predList);}
 		[HideFromReflection, NameSig("<accessstub>99|setOrigTableName", "(Lorg.apache.derby.impl.sql.compile.TableName;)V")]
-		public void setOrigTableName(TableName p0) {base.setOrigTableName(p0);}
+		public void setOrigTableName(TableName tableName) {base.setOrigTableName(tableName);}
 		[HideFromJava]
-		protected internal void baseSetOrigTableName(TableName p0) {base.setOrigTableName(p0);}
+		protected internal void baseSetOrigTableName(TableName tableName) {base.setOrigTableName(tableName);}
 		[HideFromReflection, NameSig("<accessstub>100|getOrigTableName", "()Lorg.apache.derby.impl.sql.compile.TableName;")]
 		public TableName getOrigTableName() {return base.getOrigTableName();}
 		[HideFromJava]
