@@ -164,9 +164,9 @@ namespace org.apache.derby.impl.sql.compile
 		/// </summary>
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>1|init", @"(Ljava.lang.Object;Ljava.lang.Object;)V")]
-		public void init(object obj1, object obj2)
+		public void init(object childResult, object tableProperties)
 		{
-			((SingleChildResultSetNode)this).init(obj1, obj2);
+			((SingleChildResultSetNode)this).init(childResult, tableProperties);
 		}
 
 		/// <summary>
@@ -175,9 +175,9 @@ namespace org.apache.derby.impl.sql.compile
 		/// cast instead.
 		/// </summary>
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal void __init(object obj1, object obj2)
+		protected internal void __init(object childResult, object tableProperties)
 		{
-			base.init(obj1, obj2);
+			base.init(childResult, tableProperties);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -254,41 +254,41 @@ namespace org.apache.derby.impl.sql.compile
 		/// </summary>
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>7|updateBestPlanMap", @"(SLjava.lang.Object;)V")]
-		public void updateBestPlanMap(short i, object obj)
+		public void updateBestPlanMap(short action, object planKey)
 		{
-			((SingleChildResultSetNode)this).updateBestPlanMap(i, obj);
+			((SingleChildResultSetNode)this).updateBestPlanMap(action, planKey);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal void __updateBestPlanMap(short i, object obj)
+		protected internal void __updateBestPlanMap(short action, object planKey)
 		{
-			base.updateBestPlanMap(i, obj);
+			base.updateBestPlanMap(action, planKey);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>8|printSubNodes", @"(I)V")]
-		public void printSubNodes(int i)
+		public void printSubNodes(int depth)
 		{
-			((SingleChildResultSetNode)this).printSubNodes(i);
+			((SingleChildResultSetNode)this).printSubNodes(depth);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal void __printSubNodes(int i)
+		protected internal void __printSubNodes(int depth)
 		{
-			base.printSubNodes(i);
+			base.printSubNodes(depth);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>9|referencesTarget", @"(Ljava.lang.String;Z)Z")]
-		public bool referencesTarget(string str, bool b)
+		public bool referencesTarget(string name, bool baseTable)
 		{
-			return ((SingleChildResultSetNode)this).referencesTarget(str, b);
+			return ((SingleChildResultSetNode)this).referencesTarget(name, baseTable);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal bool __referencesTarget(string str, bool b)
+		protected internal bool __referencesTarget(string name, bool baseTable)
 		{
-			return base.referencesTarget(str, b);
+			return base.referencesTarget(name, baseTable);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -306,30 +306,30 @@ namespace org.apache.derby.impl.sql.compile
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>11|setLevel", @"(I)V")]
-		public void setLevel(int i)
+		public void setLevel(int level)
 		{
-			((SingleChildResultSetNode)this).setLevel(i);
+			((SingleChildResultSetNode)this).setLevel(level);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal void __setLevel(int i)
+		protected internal void __setLevel(int level)
 		{
-			base.setLevel(i);
+			base.setLevel(level);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>12|preprocess", @"(ILorg.apache.derby.impl.sql.compile.GroupByList;Lorg.apache.derby.impl.sql.compile.FromList;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		public global::org.apache.derby.impl.sql.compile.ResultSetNode preprocess(int i, global::org.apache.derby.impl.sql.compile.GroupByList groupByList, global::org.apache.derby.impl.sql.compile.FromList fromList)
+		public global::org.apache.derby.impl.sql.compile.ResultSetNode preprocess(int numTables, global::org.apache.derby.impl.sql.compile.GroupByList groupByList, global::org.apache.derby.impl.sql.compile.FromList fromList)
 		{
 			// The result may be a different node from this one, so callers should use the returned
 			// node.
-			return ((SingleChildResultSetNode)this).preprocess(i, groupByList, fromList);
+			return ((SingleChildResultSetNode)this).preprocess(numTables, groupByList, fromList);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __preprocess(int i, global::org.apache.derby.impl.sql.compile.GroupByList groupByList, global::org.apache.derby.impl.sql.compile.FromList fromList)
+		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __preprocess(int numTables, global::org.apache.derby.impl.sql.compile.GroupByList groupByList, global::org.apache.derby.impl.sql.compile.FromList fromList)
 		{
-			return base.preprocess(i, groupByList, fromList);
+			return base.preprocess(numTables, groupByList, fromList);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -374,32 +374,32 @@ namespace org.apache.derby.impl.sql.compile
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>16|ensurePredicateList", @"(I)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		public global::org.apache.derby.impl.sql.compile.ResultSetNode ensurePredicateList(int i)
+		public global::org.apache.derby.impl.sql.compile.ResultSetNode ensurePredicateList(int numTables)
 		{
 			// The returned node is the one that holds the predicate list and may differ from this
 			// node.
-			return ((SingleChildResultSetNode)this).ensurePredicateList(i);
+			return ((SingleChildResultSetNode)this).ensurePredicateList(numTables);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __ensurePredicateList(int i)
+		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __ensurePredicateList(int numTables)
 		{
-			return base.ensurePredicateList(i);
+			return base.ensurePredicateList(numTables);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>17|optimize", @"(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.impl.sql.compile.PredicateList;D)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-		public global::org.apache.derby.impl.sql.compile.ResultSetNode optimize(global::org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, global::org.apache.derby.impl.sql.compile.PredicateList predicateList, double d)
+		public global::org.apache.derby.impl.sql.compile.ResultSetNode optimize(global::org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, global::org.apache.derby.impl.sql.compile.PredicateList predicateList, double outerRows)
 		{
 			// The double argument is passed through unchanged, and the returned node should
 			// replace the caller's reference.
-			return ((SingleChildResultSetNode)this).optimize(dataDictionary, predicateList, d);
+			return ((SingleChildResultSetNode)this).optimize(dataDictionary, predicateList, outerRows);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __optimize(global::org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, global::org.apache.derby.impl.sql.compile.PredicateList predicateList, double d)
+		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __optimize(global::org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, global::org.apache.derby.impl.sql.compile.PredicateList predicateList, double outerRows)
 		{
-			return base.optimize(dataDictionary, predicateList, d);
+			return base.optimize(dataDictionary, predicateList, outerRows);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -435,15 +435,15 @@ namespace org.apache.derby.impl.sql.compile
 		/// </summary>
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>20|getFromTableByName", @"(Ljava.lang.String;Ljava.lang.String;Z)Lorg.apache.derby.impl.sql.compile.FromTable;")]
-		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode getFromTableByName(string name, string schemaName, bool b)
+		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode getFromTableByName(string name, string schemaName, bool exactMatch)
 		{
-			return ((SingleChildResultSetNode)this).getFromTableByName(name, schemaName, b);
+			return ((SingleChildResultSetNode)this).getFromTableByName(name, schemaName, exactMatch);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __getFromTableByName(string name, string schemaName, bool b)
+		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __getFromTableByName(string name, string schemaName, bool exactMatch)
 		{
-			return base.getFromTableByName(name, schemaName, b);
+			return base.getFromTableByName(name, schemaName, exactMatch);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -778,29 +778,29 @@ namespace org.apache.derby.impl.sql.compile
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>46|convertAbsoluteToRelativeColumnPosition", @"(I)I")]
-		public int convertAbsoluteToRelativeColumnPosition(int i)
+		public int convertAbsoluteToRelativeColumnPosition(int absolutePosition)
 		{
 			// The position is converted by the parent's mapping; this node adds no offset.
-			return ((FromTable)this).convertAbsoluteToRelativeColumnPosition(i);
+			return ((FromTable)this).convertAbsoluteToRelativeColumnPosition(absolutePosition);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal int __convertAbsoluteToRelativeColumnPosition(int i)
+		protected internal int __convertAbsoluteToRelativeColumnPosition(int absolutePosition)
 		{
-			return base.convertAbsoluteToRelativeColumnPosition(i);
+			return base.convertAbsoluteToRelativeColumnPosition(absolutePosition);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>47|rememberAsBest", @"(ILorg.apache.derby.iapi.sql.compile.Optimizer;)V")]
-		public void rememberAsBest(int i, global::org.apache.derby.iapi.sql.compile.Optimizer optimizer)
+		public void rememberAsBest(int planType, global::org.apache.derby.iapi.sql.compile.Optimizer optimizer)
 		{
-			((FromTable)this).rememberAsBest(i, optimizer);
+			((FromTable)this).rememberAsBest(planType, optimizer);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal void __rememberAsBest(int i, global::org.apache.derby.iapi.sql.compile.Optimizer optimizer)
+		protected internal void __rememberAsBest(int planType, global::org.apache.derby.iapi.sql.compile.Optimizer optimizer)
 		{
-			base.rememberAsBest(i, optimizer);
+			base.rememberAsBest(planType, optimizer);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -939,15 +939,15 @@ namespace org.apache.derby.impl.sql.compile
 		/// </summary>
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>58|maxCapacity", @"(Lorg.apache.derby.iapi.sql.compile.JoinStrategy;I)I")]
-		public int maxCapacity(global::org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy, int i)
+		public int maxCapacity(global::org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy, int maxMemoryPerTable)
 		{
-			return ((FromTable)this).maxCapacity(joinStrategy, i);
+			return ((FromTable)this).maxCapacity(joinStrategy, maxMemoryPerTable);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal int __maxCapacity(global::org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy, int i)
+		protected internal int __maxCapacity(global::org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy, int maxMemoryPerTable)
 		{
-			return base.maxCapacity(joinStrategy, i);
+			return base.maxCapacity(joinStrategy, maxMemoryPerTable);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -991,15 +991,15 @@ namespace org.apache.derby.impl.sql.compile
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>62|memoryUsageOK", @"(DI)Z")]
-		public bool memoryUsageOK(double d, int i)
+		public bool memoryUsageOK(double rowCount, int maxMemoryPerTable)
 		{
-			return ((FromTable)this).memoryUsageOK(d, i);
+			return ((FromTable)this).memoryUsageOK(rowCount, maxMemoryPerTable);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal bool __memoryUsageOK(double d, int i)
+		protected internal bool __memoryUsageOK(double rowCount, int maxMemoryPerTable)
 		{
-			return base.memoryUsageOK(d, i);
+			return base.memoryUsageOK(rowCount, maxMemoryPerTable);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -1173,15 +1173,15 @@ namespace org.apache.derby.impl.sql.compile
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>76|setTableNumber", @"(I)V")]
-		public void setTableNumber(int i)
+		public void setTableNumber(int tableNumber)
 		{
-			((FromTable)this).setTableNumber(i);
+			((FromTable)this).setTableNumber(tableNumber);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal void __setTableNumber(int i)
+		protected internal void __setTableNumber(int tableNumber)
 		{
-			base.setTableNumber(i);
+			base.setTableNumber(tableNumber);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]
@@ -1251,15 +1251,15 @@ namespace org.apache.derby.impl.sql.compile
 
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>82|LOJ_reorderable", @"(I)Z")]
-		public bool LOJ_reorderable(int i)
+		public bool LOJ_reorderable(int numTables)
 		{
-			return ((FromTable)this).LOJ_reorderable(i);
+			return ((FromTable)this).LOJ_reorderable(numTables);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal bool __LOJ_reorderable(int i)
+		protected internal bool __LOJ_reorderable(int numTables)
 		{
-			return base.LOJ_reorderable(i);
+			return base.LOJ_reorderable(numTables);
 		}
 
 		/// <summary>
@@ -1268,15 +1268,15 @@ namespace org.apache.derby.impl.sql.compile
 		/// </summary>
 		[global::IKVM.Attributes.HideFromReflection]
 		[global::IKVM.Attributes.NameSig(@"<accessstub>83|transformOuterJoins", @"(Lorg.apache.derby.impl.sql.compile.ValueNode;I)Lorg.apache.derby.impl.sql.compile.FromTable;")]
-		public global::org.apache.derby.impl.sql.compile.ResultSetNode transformOuterJoins(global::org.apache.derby.impl.sql.compile.ValueNode valueNode, int i)
+		public global::org.apache.derby.impl.sql.compile.ResultSetNode transformOuterJoins(global::org.apache.derby.impl.sql.compile.ValueNode valueNode, int numTables)
 		{
-			return ((FromTable)this).transformOuterJoins(valueNode, i);
+			return ((FromTable)this).transformOuterJoins(valueNode, numTables);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __transformOuterJoins(global::org.apache.derby.impl.sql.compile.ValueNode valueNode, int i)
+		protected internal global::org.apache.derby.impl.sql.compile.ResultSetNode __transformOuterJoins(global::org.apache.derby.impl.sql.compile.ValueNode valueNode, int numTables)
 		{
-			return base.transformOuterJoins(valueNode, i);
+			return base.transformOuterJoins(valueNode, numTables);
 		}
 
 		[global::IKVM.Attributes.HideFromReflection]

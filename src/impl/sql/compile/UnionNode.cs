@@ -442,15 +442,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>1|init", "(Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;)V")]
-        public new void init(object obj1, object obj2, object obj3, object obj4)
+        public new void init(object leftResult, object rightResult, object all, object tableProperties)
         {
-            ((SetOperatorNode)this).init(obj1, obj2, obj3, obj4);
+            ((SetOperatorNode)this).init(leftResult, rightResult, all, tableProperties);
         }
 
         [HideFromJava]
-        protected internal new void baseInit(object obj1, object obj2, object obj3, object obj4)
+        protected internal new void baseInit(object leftResult, object rightResult, object all, object tableProperties)
         {
-            base.init(obj1, obj2, obj3, obj4);
+            base.init(leftResult, rightResult, all, tableProperties);
         }
 
         [HideFromJava]
@@ -546,41 +546,41 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>10|preprocess", "(ILorg.apache.derby.impl.sql.compile.GroupByList;Lorg.apache.derby.impl.sql.compile.FromList;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-        public new org.apache.derby.impl.sql.compile.ResultSetNode preprocess(int i, org.apache.derby.impl.sql.compile.GroupByList groupByList, org.apache.derby.impl.sql.compile.FromList fromList)
+        public new org.apache.derby.impl.sql.compile.ResultSetNode preprocess(int numTables, org.apache.derby.impl.sql.compile.GroupByList groupByList, org.apache.derby.impl.sql.compile.FromList fromList)
         {
-            return ((SetOperatorNode)this).preprocess(i, groupByList, fromList);
+            return ((SetOperatorNode)this).preprocess(numTables, groupByList, fromList);
         }
 
         [HideFromJava]
-        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode basePreprocess(int i, org.apache.derby.impl.sql.compile.GroupByList groupByList, org.apache.derby.impl.sql.compile.FromList fromList)
+        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode basePreprocess(int numTables, org.apache.derby.impl.sql.compile.GroupByList groupByList, org.apache.derby.impl.sql.compile.FromList fromList)
         {
-            return base.preprocess(i, groupByList, fromList);
+            return base.preprocess(numTables, groupByList, fromList);
         }
 
         [NameSig("<accessstub>11|ensurePredicateList", "(I)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
         [HideFromReflection]
-        public new org.apache.derby.impl.sql.compile.ResultSetNode ensurePredicateList(int i)
+        public new org.apache.derby.impl.sql.compile.ResultSetNode ensurePredicateList(int numTables)
         {
-            return ((SetOperatorNode)this).ensurePredicateList(i);
+            return ((SetOperatorNode)this).ensurePredicateList(numTables);
         }
 
         [HideFromJava]
-        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode baseEnsurePredicateList(int i)
+        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode baseEnsurePredicateList(int numTables)
         {
-            return base.ensurePredicateList(i);
+            return base.ensurePredicateList(numTables);
         }
 
         [HideFromReflection]
         [NameSig("<accessstub>12|verifySelectStarSubquery", "(Lorg.apache.derby.impl.sql.compile.FromList;I)V")]
-        public new void verifySelectStarSubquery(org.apache.derby.impl.sql.compile.FromList fromList, int i)
+        public new void verifySelectStarSubquery(org.apache.derby.impl.sql.compile.FromList fromList, int subqueryType)
         {
-            ((SetOperatorNode)this).verifySelectStarSubquery(fromList, i);
+            ((SetOperatorNode)this).verifySelectStarSubquery(fromList, subqueryType);
         }
 
         [HideFromJava]
-        protected internal new void baseVerifySelectStarSubquery(org.apache.derby.impl.sql.compile.FromList fromList, int i)
+        protected internal new void baseVerifySelectStarSubquery(org.apache.derby.impl.sql.compile.FromList fromList, int subqueryType)
         {
-            base.verifySelectStarSubquery(fromList, i);
+            base.verifySelectStarSubquery(fromList, subqueryType);
         }
 
         [HideFromReflection]
@@ -611,15 +611,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>15|enhanceRCLForInsert", "(I[ILorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.iapi.sql.dictionary.TableDescriptor;Lorg.apache.derby.impl.sql.compile.FromVTI;)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-        public new org.apache.derby.impl.sql.compile.ResultSetNode enhanceRCLForInsert(int i, int[] intArray, org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, org.apache.derby.iapi.sql.dictionary.TableDescriptor tableDescriptor, org.apache.derby.impl.sql.compile.FromVTI fromVTI)
+        public new org.apache.derby.impl.sql.compile.ResultSetNode enhanceRCLForInsert(int numTargetColumns, int[] colMap, org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, org.apache.derby.iapi.sql.dictionary.TableDescriptor tableDescriptor, org.apache.derby.impl.sql.compile.FromVTI fromVTI)
         {
-            return ((SetOperatorNode)this).enhanceRCLForInsert(i, intArray, dataDictionary, tableDescriptor, fromVTI);
+            return ((SetOperatorNode)this).enhanceRCLForInsert(numTargetColumns, colMap, dataDictionary, tableDescriptor, fromVTI);
         }
 
         [HideFromJava]
-        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode baseEnhanceRCLForInsert(int i, int[] intArray, org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, org.apache.derby.iapi.sql.dictionary.TableDescriptor tableDescriptor, org.apache.derby.impl.sql.compile.FromVTI fromVTI)
+        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode baseEnhanceRCLForInsert(int numTargetColumns, int[] colMap, org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, org.apache.derby.iapi.sql.dictionary.TableDescriptor tableDescriptor, org.apache.derby.impl.sql.compile.FromVTI fromVTI)
         {
-            return base.enhanceRCLForInsert(i, intArray, dataDictionary, tableDescriptor, fromVTI);
+            return base.enhanceRCLForInsert(numTargetColumns, colMap, dataDictionary, tableDescriptor, fromVTI);
         }
 
         [HideFromReflection]
@@ -650,15 +650,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [NameSig("<accessstub>18|init", "(Ljava.lang.Object;Ljava.lang.Object;Ljava.lang.Object;)V")]
         [HideFromReflection]
-        public new void init(object obj1, object obj2, object obj3)
+        public new void init(object leftResult, object rightResult, object tableProperties)
         {
-            ((TableOperatorNode)this).init(obj1, obj2, obj3);
+            ((TableOperatorNode)this).init(leftResult, rightResult, tableProperties);
         }
 
         [HideFromJava]
-        protected internal new void baseInit(object obj1, object obj2, object obj3)
+        protected internal new void baseInit(object leftResult, object rightResult, object tableProperties)
         {
-            base.init(obj1, obj2, obj3);
+            base.init(leftResult, rightResult, tableProperties);
         }
 
         [NameSig("<accessstub>19|verifyProperties", "(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;)V")]
@@ -676,28 +676,28 @@ namespace org.apache.derby.impl.sql.compile
 
         [NameSig("<accessstub>20|updateBestPlanMap", "(SLjava.lang.Object;)V")]
         [HideFromReflection]
-        public new void updateBestPlanMap(short s, object obj)
+        public new void updateBestPlanMap(short action, object planKey)
         {
-            ((TableOperatorNode)this).updateBestPlanMap(s, obj);
+            ((TableOperatorNode)this).updateBestPlanMap(action, planKey);
         }
 
         [HideFromJava]
-        protected internal new void baseUpdateBestPlanMap(short s, object obj)
+        protected internal new void baseUpdateBestPlanMap(short action, object planKey)
         {
-            base.updateBestPlanMap(s, obj);
+            base.updateBestPlanMap(action, planKey);
         }
 
         [HideFromReflection]
         [NameSig("<accessstub>21|printSubNodes", "(I)V")]
-        public new void printSubNodes(int i)
+        public new void printSubNodes(int depth)
         {
-            ((TableOperatorNode)this).printSubNodes(i);
+            ((TableOperatorNode)this).printSubNodes(depth);
         }
 
         [HideFromJava]
-        protected internal new void basePrintSubNodes(int i)
+        protected internal new void basePrintSubNodes(int depth)
         {
-            base.printSubNodes(i);
+            base.printSubNodes(depth);
         }
 
         [HideFromReflection]
@@ -754,15 +754,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>26|setLevel", "(I)V")]
-        public new void setLevel(int i)
+        public new void setLevel(int level)
         {
-            ((TableOperatorNode)this).setLevel(i);
+            ((TableOperatorNode)this).setLevel(level);
         }
 
         [HideFromJava]
-        protected internal new void baseSetLevel(int i)
+        protected internal new void baseSetLevel(int level)
         {
-            base.setLevel(i);
+            base.setLevel(level);
         }
 
         [HideFromReflection]
@@ -780,15 +780,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [NameSig("<accessstub>28|setNestedInParens", "(Z)V")]
         [HideFromReflection]
-        public new void setNestedInParens(bool b)
+        public new void setNestedInParens(bool nestedInParens)
         {
-            ((TableOperatorNode)this).setNestedInParens(b);
+            ((TableOperatorNode)this).setNestedInParens(nestedInParens);
         }
 
         [HideFromJava]
-        protected internal new void baseSetNestedInParens(bool b)
+        protected internal new void baseSetNestedInParens(bool nestedInParens)
         {
-            base.setNestedInParens(b);
+            base.setNestedInParens(nestedInParens);
         }
 
         [HideFromReflection]
@@ -832,15 +832,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>32|optimize", "(Lorg.apache.derby.iapi.sql.dictionary.DataDictionary;Lorg.apache.derby.impl.sql.compile.PredicateList;D)Lorg.apache.derby.impl.sql.compile.ResultSetNode;")]
-        public new org.apache.derby.impl.sql.compile.ResultSetNode optimize(org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, org.apache.derby.impl.sql.compile.PredicateList predicateList, double d)
+        public new org.apache.derby.impl.sql.compile.ResultSetNode optimize(org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, org.apache.derby.impl.sql.compile.PredicateList predicateList, double outerRows)
         {
-            return ((TableOperatorNode)this).optimize(dataDictionary, predicateList, d);
+            return ((TableOperatorNode)this).optimize(dataDictionary, predicateList, outerRows);
         }
 
         [HideFromJava]
-        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode baseOptimize(org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, org.apache.derby.impl.sql.compile.PredicateList predicateList, double d)
+        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode baseOptimize(org.apache.derby.iapi.sql.dictionary.DataDictionary dataDictionary, org.apache.derby.impl.sql.compile.PredicateList predicateList, double outerRows)
         {
-            return base.optimize(dataDictionary, predicateList, d);
+            return base.optimize(dataDictionary, predicateList, outerRows);
         }
 
         [HideFromReflection]
@@ -910,15 +910,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>38|init", "(Ljava.lang.Object;Ljava.lang.Object;)V")]
-        public new void init(object obj1, object obj2)
+        public new void init(object childResult, object tableProperties)
         {
-            ((FromTable)this).init(obj1, obj2);
+            ((FromTable)this).init(childResult, tableProperties);
         }
 
         [HideFromJava]
-        protected internal new void baseInit(object obj1, object obj2)
+        protected internal new void baseInit(object childResult, object tableProperties)
         {
-            base.init(obj1, obj2);
+            base.init(childResult, tableProperties);
         }
 
         [HideFromReflection]
@@ -1131,28 +1131,28 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>55|convertAbsoluteToRelativeColumnPosition", "(I)I")]
-        public new int convertAbsoluteToRelativeColumnPosition(int i)
+        public new int convertAbsoluteToRelativeColumnPosition(int absolutePosition)
         {
-            return ((FromTable)this).convertAbsoluteToRelativeColumnPosition(i);
+            return ((FromTable)this).convertAbsoluteToRelativeColumnPosition(absolutePosition);
         }
 
         [HideFromJava]
-        protected internal new int baseConvertAbsoluteToRelativeColumnPosition(int i)
+        protected internal new int baseConvertAbsoluteToRelativeColumnPosition(int absolutePosition)
         {
-            return base.convertAbsoluteToRelativeColumnPosition(i);
+            return base.convertAbsoluteToRelativeColumnPosition(absolutePosition);
         }
 
         [HideFromReflection]
         [NameSig("<accessstub>56|rememberAsBest", "(ILorg.apache.derby.iapi.sql.compile.Optimizer;)V")]
-        public new void rememberAsBest(int i, org.apache.derby.iapi.sql.compile.Optimizer optimizer)
+        public new void rememberAsBest(int planType, org.apache.derby.iapi.sql.compile.Optimizer optimizer)
         {
-            ((FromTable)this).rememberAsBest(i, optimizer);
+            ((FromTable)this).rememberAsBest(planType, optimizer);
         }
 
         [HideFromJava]
-        protected internal new void baseRememberAsBest(int i, org.apache.derby.iapi.sql.compile.Optimizer optimizer)
+        protected internal new void baseRememberAsBest(int planType, org.apache.derby.iapi.sql.compile.Optimizer optimizer)
         {
-            base.rememberAsBest(i, optimizer);
+            base.rememberAsBest(planType, optimizer);
         }
 
         [NameSig("<accessstub>57|startOptimizing", "(Lorg.apache.derby.iapi.sql.compile.Optimizer;Lorg.apache.derby.iapi.sql.compile.RowOrdering;)V")]
@@ -1300,15 +1300,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>68|maxCapacity", "(Lorg.apache.derby.iapi.sql.compile.JoinStrategy;I)I")]
-        public new int maxCapacity(org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy, int i)
+        public new int maxCapacity(org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy, int maxMemoryPerTable)
         {
-            return ((FromTable)this).maxCapacity(joinStrategy, i);
+            return ((FromTable)this).maxCapacity(joinStrategy, maxMemoryPerTable);
         }
 
         [HideFromJava]
-        protected internal new int baseMaxCapacity(org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy, int i)
+        protected internal new int baseMaxCapacity(org.apache.derby.iapi.sql.compile.JoinStrategy joinStrategy, int maxMemoryPerTable)
         {
-            return base.maxCapacity(joinStrategy, i);
+            return base.maxCapacity(joinStrategy, maxMemoryPerTable);
         }
 
         [HideFromReflection]
@@ -1326,15 +1326,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>70|setHashKeyColumns", "([I)V")]
-        public new void setHashKeyColumns(int[] intArray)
+        public new void setHashKeyColumns(int[] columnNumbers)
         {
-            ((FromTable)this).setHashKeyColumns(intArray);
+            ((FromTable)this).setHashKeyColumns(columnNumbers);
         }
 
         [HideFromJava]
-        protected internal new void baseSetHashKeyColumns(int[] intArray)
+        protected internal new void baseSetHashKeyColumns(int[] columnNumbers)
         {
-            base.setHashKeyColumns(intArray);
+            base.setHashKeyColumns(columnNumbers);
         }
 
         [HideFromReflection]
@@ -1351,16 +1351,16 @@ namespace org.apache.derby.impl.sql.compile
         }
 
         [HideFromJava]
-        protected internal new bool baseMemoryUsageOK(double d, int i)
+        protected internal new bool baseMemoryUsageOK(double rowCount, int maxMemoryPerTable)
         {
-            return base.memoryUsageOK(d, i);
+            return base.memoryUsageOK(rowCount, maxMemoryPerTable);
         }
 
         [NameSig("<accessstub>72|memoryUsageOK", "(DI)Z")]
         [HideFromReflection]
-        public new bool memoryUsageOK(double d, int i)
+        public new bool memoryUsageOK(double rowCount, int maxMemoryPerTable)
         {
-            return ((FromTable)this).memoryUsageOK(d, i);
+            return ((FromTable)this).memoryUsageOK(rowCount, maxMemoryPerTable);
         }
 
         [HideFromJava]
@@ -1521,15 +1521,15 @@ namespace org.apache.derby.impl.sql.compile
 
         [HideFromReflection]
         [NameSig("<accessstub>85|setTableNumber", "(I)V")]
-        public new void setTableNumber(int i)
+        public new void setTableNumber(int tableNumber)
         {
-            ((FromTable)this).setTableNumber(i);
+            ((FromTable)this).setTableNumber(tableNumber);
         }
 
         [HideFromJava]
-        protected internal new void baseSetTableNumber(int i)
+        protected internal new void baseSetTableNumber(int tableNumber)
         {
-            base.setTableNumber(i);
+            base.setTableNumber(tableNumber);
         }
 
         [NameSig("<accessstub>86|getTableName", "()Lorg.apache.derby.impl.sql.compile.TableName;")]
@@ -1599,28 +1599,28 @@ namespace org.apache.derby.impl.sql.compile
 
         [NameSig("<accessstub>91|LOJ_reorderable", "(I)Z")]
         [HideFromReflection]
-        public new bool LOJ_reorderable(int i)
+        public new bool LOJ_reorderable(int numTables)
         {
-            return ((FromTable)this).LOJ_reorderable(i);
+            return ((FromTable)this).LOJ_reorderable(numTables);
         }
 
         [HideFromJava]
-        protected internal new bool baseLojReorderable(int i)
+        protected internal new bool baseLojReorderable(int numTables)
         {
-            return base.LOJ_reorderable(i);
+            return base.LOJ_reorderable(numTables);
         }
 
         [HideFromReflection]
         [NameSig("<accessstub>92|transformOuterJoins", "(Lorg.apache.derby.impl.sql.compile.ValueNode;I)Lorg.apache.derby.impl.sql.compile.FromTable;")]
-        public new org.apache.derby.impl.sql.compile.ResultSetNode transformOuterJoins(org.apache.derby.impl.sql.compile.ValueNode valueNode, int i)
+        public new org.apache.derby.impl.sql.compile.ResultSetNode transformOuterJoins(org.apache.derby.impl.sql.compile.ValueNode valueNode, int numTables)
         {
-            return ((FromTable)this).transformOuterJoins(valueNode, i);
+            return ((FromTable)this).transformOuterJoins(valueNode, numTables);
         }
 
         [HideFromJava]
-        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode baseTransformOuterJoins(org.apache.derby.impl.sql.compile.ValueNode valueNode, int i)
+        protected internal new org.apache.derby.impl.sql.compile.ResultSetNode baseTransformOuterJoins(org.apache.derby.impl.sql.compile.ValueNode valueNode, int numTables)
         {
-            return base.transformOuterJoins(valueNode, i);
+            return base.transformOuterJoins(valueNode, numTables);
         }
 
         [HideFromReflection]
