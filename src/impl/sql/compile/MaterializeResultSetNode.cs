@@ -24,7 +24,7 @@ namespace org.apache.derby.impl.sql.compile
 			this.resultColumns = (ResultColumnList)rcl;
 		}
 
-		public override void printSubNodes(int i)
+		public override void printSubNodes(int depth)
 		{
 		}
 
